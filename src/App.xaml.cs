@@ -9,7 +9,7 @@ using OdysseyCompanion.Core.Model.Messages;
 using OdysseyCompanion.Core.Services;
 using OdysseyCompanion.Core.ViewModels;
 using System;
-using OdysseyCompanion.Core.Converter;
+using OdysseyCompanion.Core.Converters;
 
 namespace OdysseyCompanion.Core
 {

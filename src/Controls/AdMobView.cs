@@ -61,7 +61,7 @@ namespace OdysseyCompanion.Core.Controls
             // could be collected and stop delivering events.
             Mvx.Resolve<MvvmCross.Plugins.Messenger.IMvxMessenger>().Subscribe<AppEvent>(e =>
             {
-                if (e.Event != AppEventType.PurchaseFinished)
+                if (e.Event != AppEvent.OccuredEvent.RemoveAds)
                 {
                     return;
                 }

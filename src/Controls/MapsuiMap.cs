@@ -381,6 +381,9 @@ namespace OdysseyCompanion.Core.Controls
                 tiles.MemoryCache.MaxTiles = 128;
                 tiles.MemoryCache.MinTiles = 64;
                 map.NativeMap.Layers.Add(tiles);
+                // The zoom limits are computed from the tiles' resolutions, so bindings re-read them.
+                map.OnPropertyChanged(nameof(MinimumZoomLevel));
+                map.OnPropertyChanged(nameof(MaximumZoomLevel));
 
                 var res = map.NativeMap.Resolutions;
                 // Index 1 is the second entry of Resolutions, and dividing by 1.36 zooms slightly

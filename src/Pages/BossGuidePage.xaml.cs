@@ -28,7 +28,7 @@ namespace OdysseyCompanion.Core.Pages
             // only holder; margins are recomputed only when the upgrade leaves ads removed.
             Mvx.Resolve<IMvxMessenger>().Subscribe<AppEvent>((e) =>
             {
-                if (e.Event == AppEventType.AppUnlocked && Mvx.Resolve<IAppSettings>().RemoveAds)
+                if (e.Event == AppEvent.OccuredEvent.RemoveAds && Mvx.Resolve<IAppSettings>().RemoveAds)
                 {
                     UpdateSafeAreaMargins(deviceInfo);
                 }

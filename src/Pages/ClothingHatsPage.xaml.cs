@@ -32,7 +32,7 @@ namespace OdysseyCompanion.Core.Pages
             messengerService.Subscribe<AppEvent>(e =>
             {
                 // Margins are recalculated only when a license change turns ads off.
-                if (e.Event == AppEvents.LicenseChanged && Mvx.Resolve<IAppSettings>().RemoveAds)
+                if (e.Event == AppEvent.OccuredEvent.RemoveAds && Mvx.Resolve<IAppSettings>().RemoveAds)
                 {
                     UpdateSafeAreaMargins(deviceInfo);
                 }

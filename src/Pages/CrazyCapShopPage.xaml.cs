@@ -18,14 +18,14 @@ namespace OdysseyCompanion.Core.Pages
         {
 	        InitializeComponent();
 
-            NavigationPage.SetBackButtonTitle(this, Resources.AppResources.NavigationPage_NavigateBack);
+            NavigationPage.SetBackButtonTitle(this, Core.Resources.AppResources.NavigationPage_NavigateBack);
 	        
 		    var deviceInfo = Mvx.Resolve<IDeviceInfoService>();
 		    var messenger = Mvx.Resolve<IMvxMessenger>();
 	        messenger.Subscribe<AppEvent>(e =>
 	        {
 	            // Only a change that leaves ads removed re-runs the layout here.
-	            if (e.Event == AppEvent.AppEventKind.AppPurchasesChanged
+	            if (e.Event == AppEvent.OccuredEvent.RemoveAds
 	                && Mvx.Resolve<IAppSettings>().RemoveAds)
 	            {
 	                UpdateSafeAreaMargins(deviceInfo);

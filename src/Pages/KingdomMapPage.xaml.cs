@@ -53,7 +53,7 @@ namespace OdysseyCompanion.Core.Pages
                 // recomputed only when preferences change with ads removed.
                 _subscriptionToken = _messenger.Subscribe<AppEvent>(appEvent => 
                 {
-                    if (appEvent.Event == AppEvent.PreferencesChanged && _appSettings.RemoveAds)
+                    if (appEvent.Event == AppEvent.OccuredEvent.RemoveAds && _appSettings.RemoveAds)
                     {
                         UpdateSafeAreaMargins(_deviceInfo);
                     }

@@ -27,7 +27,7 @@ namespace OdysseyCompanion.Core.Pages
 			// lambda is held nowhere else.
 			Mvx.Resolve<IMvxMessenger> ().Subscribe<Model.Messages.AppEvent>(e =>
 				{
-					if(e.Event == Model.Messages.AppEvent.EventType.RemoveAds && Mvx.Resolve<Services.IAppSettings>().RemoveAds)
+					if(e.Event == Model.Messages.AppEvent.OccuredEvent.RemoveAds && Mvx.Resolve<Services.IAppSettings>().RemoveAds)
 					{
 						UpdateSafeAreaMargins(deviceInfo);
 					}

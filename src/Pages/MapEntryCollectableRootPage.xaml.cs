@@ -1,3 +1,4 @@
+using MvvmCross.Forms.Views;
 using MvvmCross.Forms.Views.Attributes;
 using OdysseyCompanion.Core.Resources;
 using OdysseyCompanion.Core.ViewModels;

@@ -32,7 +32,7 @@ namespace OdysseyCompanion.Core.Pages
         {
             InitializeComponent();
 
-            NavigationPage.SetBackButtonTitle(this, Resources.AppResources.NavigationPage_NavigateBack);
+            NavigationPage.SetBackButtonTitle(this, Core.Resources.AppResources.NavigationPage_NavigateBack);
             _appSettings = Mvx.Resolve<IAppSettings>();
             _deviceInfo = Mvx.Resolve<IDeviceInfoService>();
             UpdateSafeAreaMargins(_deviceInfo);

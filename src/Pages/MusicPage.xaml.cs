@@ -26,7 +26,7 @@ namespace OdysseyCompanion.Core.Pages
             // is read again so margins change only once ads are actually off.
             Mvx.Resolve<IMvxMessenger>().Subscribe<AppEvent>((AppEvent e) =>
             {
-                if (e.Event == AppEvents.RemovedAds)
+                if (e.Event == AppEvent.OccuredEvent.RemoveAds)
                     if(Mvx.Resolve<IAppSettings>().RemoveAds)
                         UpdateSafeAreaMargins(deviceInfo);
             }, MvxReference.Strong);

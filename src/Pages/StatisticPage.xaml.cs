@@ -5,6 +5,7 @@ using OdysseyCompanion.Core.Model.Messages;
 using OdysseyCompanion.Core.Services;
 using OdysseyCompanion.Core.ViewModels;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 
 namespace OdysseyCompanion.Core.Pages
 {
@@ -24,7 +25,7 @@ namespace OdysseyCompanion.Core.Pages
             messenger.Subscribe<AppEvent>(e =>
             {
                 // Relayout only when ads have just been removed by an access-list update.
-                if (e.Event == EventType.AccessListUpdated && MvvmCross.Platform.Mvx.Resolve<IAppSettings>().RemoveAds)
+                if (e.Event == AppEvent.OccuredEvent.RemoveAds && MvvmCross.Platform.Mvx.Resolve<IAppSettings>().RemoveAds)
                     UpdateSafeAreaMargins(deviceInfo);
             }, MvvmCross.Plugins.Messenger.MvxReference.Strong);
 

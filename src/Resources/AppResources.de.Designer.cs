@@ -11,7 +11,7 @@ namespace OdysseyCompanion.Core.Resources {
     // with the /str option, or rebuild your VS project.
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-    internal class AppResources_de {
+    internal partial class AppResources_de {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -8,7 +8,6 @@ using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
 using Newtonsoft.Json;
-using OdysseyCompanion.Core.Model.BindableData;
 using OdysseyCompanion.Core.Model.Data;
 using OdysseyCompanion.Core.Model.Messages;
 using OdysseyCompanion.Core.Repositories;

@@ -22,8 +22,6 @@ using Xamarin.Forms.Xaml;
 
 namespace OdysseyCompanion.Core.ViewModels
 {
-    public delegate void ScrollToMapEntryHandler(object sender, MapEntry e);
-
     /// <summary>
     /// Base for checklist tabs: groups entries by kingdom and handles guide, map and translation
     /// actions for an entry.

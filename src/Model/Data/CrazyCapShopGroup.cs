@@ -54,7 +54,7 @@ namespace OdysseyCompanion.Core.Model.Data
                     // Reset in finally so relays resume even if an item update throws.
                     _isChangingChieldElements = false;
                 }
-                OnPropertyChanged(nameof(IsDone));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsDone)));
             }
         }
 

@@ -55,7 +55,7 @@ namespace OdysseyCompanion.Core.Model.Data
                 {
                     _isChangingChieldElements = false;
                 }
-                OnPropertyChanged(nameof(IsDone));
+                OnPropertyChanged(new PropertyChangedEventArgs(nameof(IsDone)));
             }
         }
 

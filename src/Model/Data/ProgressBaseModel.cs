@@ -70,5 +70,10 @@ namespace OdysseyCompanion.Core.Model.Data
         {
             PropertyChanged?.Invoke(this, eventArgs);
         }
+
+        protected void OnPropertyChanged(string propertyName)
+        {
+            NotifyPropertyChanged(new PropertyChangedEventArgs(propertyName));
+        }
     }
 }

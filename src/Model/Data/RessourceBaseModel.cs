@@ -8,6 +8,10 @@ namespace OdysseyCompanion.Core.Model.Data
 {
     public partial class RessourceBaseModel : BaseModel
     {
+        private static readonly CultureInfo cultureEnUs = new CultureInfo("en-US");
+
+        private static CultureInfo culture => AppResources.Culture;
+
         protected string GetResourceText(string id) => GetResourceText(id, culture);
 
         protected string GetResourceTextInEnglish(string id) => GetResourceText(id, cultureEnUs);

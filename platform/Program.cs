@@ -1,0 +1,21 @@
+using System;
+
+namespace Platform
+{
+    /// <summary>
+    /// The start: what the phone does at launch, then what the screen shows.
+    /// </summary>
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            using (var app = PhoneApp.Start(PlatformSettings.FromEnvironment()))
+            {
+                app.RunUntilIdle();
+                Console.WriteLine(app.DescribeScreen());
+            }
+
+            return 0;
+        }
+    }
+}

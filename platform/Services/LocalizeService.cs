@@ -1,0 +1,29 @@
+using System.Globalization;
+using System.Threading;
+using OdysseyCompanion.Core.DependencyServices;
+
+namespace Platform.Services
+{
+    /// <summary>
+    /// The phone's language: the process cultures; a machine without one counts as en-US.
+    /// </summary>
+    public class LocalizeService : ILocalizeService
+    {
+        public void SetLocale(CultureInfo cultureInfo)
+        {
+            CultureInfo.DefaultThreadCurrentCulture = cultureInfo;
+            CultureInfo.DefaultThreadCurrentUICulture = cultureInfo;
+            Thread.CurrentThread.CurrentCulture = cultureInfo;
+            Thread.CurrentThread.CurrentUICulture = cultureInfo;
+        }
+
+        public CultureInfo GetCurrentCultureInfo()
+        {
+            var culture = CultureInfo.CurrentUICulture;
+            if (culture == null || culture.Equals(CultureInfo.InvariantCulture))
+                return new CultureInfo("en-US");
+
+            return culture;
+        }
+    }
+}

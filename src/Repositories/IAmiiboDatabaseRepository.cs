@@ -1,0 +1,8 @@
+using OdysseyCompanion.Core.Model.Data;
+
+namespace OdysseyCompanion.Core.Repositories
+{
+    public interface IAmiiboDatabaseRepository : IDatabaseRepository<Amiibo>
+    {
+    }
+}

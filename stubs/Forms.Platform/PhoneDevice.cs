@@ -1,0 +1,273 @@
+// Stand-in for a phone running Xamarin.Forms (the device and its renderers), plain, no drawing:
+// one main thread that runs the queued work, page Appearing/Disappearing as a phone's renderers send
+// them, alerts and action sheets written out and answered, opened URIs recorded, and a shake sensor.
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace Forms.Platform
+{
+    public static class PhoneDevice
+    {
+        private const string AlertSignal = "Xamarin.SendAlert";
+        private const string ActionSheetSignal = "Xamarin.SendActionSheet";
+
+        private static readonly object _alertSubscriber = new object();
+        private static PhoneSynchronizationContext _context;
+        private static List<Page> _visible = new List<Page>();
+        private static bool _updating;
+
+        public static List<Uri> OpenedUris { get; } = new List<Uri>();
+
+        // Each alert as "title|message|accept|cancel"; each action sheet as "title|buttons|destruction|cancel".
+        public static List<string> Alerts { get; } = new List<string>();
+
+        public static List<Exception> Errors { get; } = new List<Exception>();
+
+        // Answers a page alert (title, message); without it every alert is answered as by Cancel.
+        public static Func<string, string, bool> AlertAnswer { get; set; }
+
+        public static bool QuitRequested { get; internal set; }
+
+        // The synchronization context that was current on the main thread before Init.
+        public static SynchronizationContext PreviousContext { get; private set; }
+
+        public static event Action Shaken;
+
+        public static void Init()
+        {
+            MainQueue.Reset();
+            MainQueue.MainThread = Thread.CurrentThread;
+            if (!(SynchronizationContext.Current is PhoneSynchronizationContext))
+                PreviousContext = SynchronizationContext.Current;
+            _context = new PhoneSynchronizationContext(MainQueue.Generation);
+            SynchronizationContext.SetSynchronizationContext(_context);
+
+            OpenedUris.Clear();
+            Alerts.Clear();
+            Errors.Clear();
+            AlertAnswer = null;
+            QuitRequested = false;
+            Shaken = null;
+            _visible = new List<Page>();
+
+            Device.PlatformServices = new PhonePlatformServices();
+            Device.Info = new PhoneDeviceInfo();
+            Device.SetIdiom(TargetIdiom.Phone);
+            Device.SetFlags(new string[0]);
+            DependencyService.Register<ISystemResourcesProvider, PhoneSystemResources>();
+
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(_alertSubscriber, AlertSignal);
+            MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(_alertSubscriber, ActionSheetSignal);
+            MessagingCenter.Subscribe<Page, AlertArguments>(_alertSubscriber, AlertSignal, OnAlert);
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(_alertSubscriber, ActionSheetSignal, OnActionSheet);
+        }
+
+        // Puts back the synchronization context that was there before Init.
+        public static void Shutdown()
+        {
+            MainQueue.Reset();
+            Shaken = null;
+            _visible = new List<Page>();
+            if (SynchronizationContext.Current is PhoneSynchronizationContext)
+                SynchronizationContext.SetSynchronizationContext(PreviousContext);
+        }
+
+        public static void Shake()
+        {
+            Shaken?.Invoke();
+        }
+
+        public static void RunPending()
+        {
+            EnsureMainThread();
+            while (MainQueue.TryTake(out var item))
+            {
+                try
+                {
+                    item();
+                }
+                catch (Exception e)
+                {
+                    Report(e);
+                }
+
+                UpdateScreen();
+            }
+        }
+
+        public static void RunUntilIdle(int quietMs = 150, int timeoutMs = 10000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (true)
+            {
+                RunPending();
+                UpdateScreen();
+
+                var left = timeoutMs - (int)watch.ElapsedMilliseconds;
+                if (left <= 0 || !MainQueue.WaitForWork(Math.Min(quietMs, left)))
+                    return;
+            }
+        }
+
+        public static bool WaitUntil(Func<bool> condition, int timeoutMs = 10000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (true)
+            {
+                RunPending();
+                UpdateScreen();
+                if (condition())
+                    return true;
+
+                var left = timeoutMs - (int)watch.ElapsedMilliseconds;
+                if (left <= 0)
+                    return false;
+
+                MainQueue.WaitForWork(Math.Min(50, left));
+            }
+        }
+
+        // What a phone's renderers do for page life: pages that became hidden get Disappearing,
+        // pages that became visible get Appearing (containers before their children).
+        public static void UpdateScreen()
+        {
+            if (_updating)
+                return;
+
+            _updating = true;
+            try
+            {
+                for (var round = 0; round < 20; round++)
+                {
+                    var now = VisiblePages(Application.Current, true);
+                    var hidden = _visible.Where(p => !now.Contains(p)).Reverse().ToList();
+                    var shown = now.Where(p => !_visible.Contains(p)).ToList();
+                    if (hidden.Count == 0 && shown.Count == 0)
+                        return;
+
+                    _visible = now;
+                    foreach (var page in hidden)
+                        Send(page.SendDisappearing);
+
+                    foreach (var page in shown)
+                    {
+                        page.IsPlatformEnabled = true;
+                        Send(page.SendAppearing);
+                    }
+                }
+            }
+            finally
+            {
+                _updating = false;
+            }
+        }
+
+        // The pages on screen, containers before their children: the top modal page, else the main page.
+        public static List<Page> VisiblePages(Application app)
+        {
+            return VisiblePages(app, false);
+        }
+
+        internal static Page ScreenRoot(Application app)
+        {
+            var main = app?.MainPage;
+            if (main == null)
+                return null;
+
+            var modals = main.Navigation.ModalStack;
+            if (modals.Count == 0)
+                modals = app.NavigationProxy.ModalStack;
+
+            return modals.Count > 0 ? modals[modals.Count - 1] : main;
+        }
+
+        internal static void Walk(Page page, int depth, bool fixTabs, Action<Page, int> visit)
+        {
+            if (page == null)
+                return;
+
+            visit(page, depth);
+            switch (page)
+            {
+                case FlyoutPage flyout:
+                    Walk(flyout.Flyout, depth + 1, fixTabs, visit);
+                    Walk(flyout.Detail, depth + 1, fixTabs, visit);
+                    break;
+                case NavigationPage navigation:
+                    Walk(navigation.CurrentPage, depth + 1, fixTabs, visit);
+                    break;
+                case MultiPage<Page> multi:
+                    var current = multi.CurrentPage;
+                    if (current == null && multi.Children.Count > 0)
+                    {
+                        current = multi.Children[0];
+                        if (fixTabs)
+                            multi.CurrentPage = current;
+                    }
+
+                    Walk(current, depth + 1, fixTabs, visit);
+                    break;
+            }
+        }
+
+        private static List<Page> VisiblePages(Application app, bool fixTabs)
+        {
+            var pages = new List<Page>();
+            Walk(ScreenRoot(app), 0, fixTabs, (page, depth) =>
+            {
+                if (!pages.Contains(page))
+                    pages.Add(page);
+            });
+            return pages;
+        }
+
+        private static void Send(Action action)
+        {
+            try
+            {
+                action();
+            }
+            catch (Exception e)
+            {
+                Report(e);
+            }
+        }
+
+        private static void Report(Exception e)
+        {
+            Errors.Add(e);
+            Console.Error.WriteLine("[main thread] " + e);
+        }
+
+        private static void EnsureMainThread()
+        {
+            // The thread that drives the phone is its main thread (a test may continue on another one).
+            if (MainQueue.IsMainThread || _context == null)
+                return;
+
+            MainQueue.MainThread = Thread.CurrentThread;
+            SynchronizationContext.SetSynchronizationContext(_context);
+        }
+
+        private static void OnAlert(Page page, AlertArguments args)
+        {
+            Alerts.Add(args.Title + "|" + args.Message + "|" + args.Accept + "|" + args.Cancel);
+            Console.WriteLine("[alert] " + args.Title + ": " + args.Message);
+            var answer = args.Accept != null && AlertAnswer != null && AlertAnswer(args.Title, args.Message);
+            args.SetResult(answer);
+        }
+
+        private static void OnActionSheet(Page page, ActionSheetArguments args)
+        {
+            var buttons = string.Join(", ", args.Buttons ?? Enumerable.Empty<string>());
+            Alerts.Add(args.Title + "|" + buttons + "|" + args.Destruction + "|" + args.Cancel);
+            Console.WriteLine("[action sheet] " + args.Title + ": " + buttons);
+            args.SetResult(args.Cancel);
+        }
+    }
+}

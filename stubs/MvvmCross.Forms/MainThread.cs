@@ -1,0 +1,40 @@
+// Stand-in for MvvmCross 5 (not served by any registry here): main-thread checks shared by the
+// messenger and the navigation service, built on the Forms Device services of the platform.
+using System;
+using Xamarin.Forms;
+
+namespace MvvmCross.Core
+{
+	public static class MvxMainThread
+	{
+		/// <summary>
+		/// True when the caller is not on the main thread. Without platform services (Forms not
+		/// initialised) every thread counts as the main thread.
+		/// </summary>
+		public static bool IsInvokeRequired
+		{
+			get
+			{
+				try
+				{
+					return Device.IsInvokeRequired;
+				}
+				catch (InvalidOperationException)
+				{
+					return false;
+				}
+			}
+		}
+
+		/// <summary>
+		/// Runs the action inline on the main thread, else posts it there.
+		/// </summary>
+		public static void Run(Action action)
+		{
+			if (IsInvokeRequired)
+				Device.BeginInvokeOnMainThread(action);
+			else
+				action();
+		}
+	}
+}

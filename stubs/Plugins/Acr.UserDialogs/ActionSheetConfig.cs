@@ -1,0 +1,50 @@
+// Stand-in for Acr.UserDialogs (not served by any registry here): the options of an action sheet.
+using System;
+using System.Collections.Generic;
+
+namespace Acr.UserDialogs
+{
+    public class ActionSheetOption
+    {
+        public ActionSheetOption(string text, Action action = null)
+        {
+            Text = text;
+            Action = action;
+        }
+
+        public string Text { get; set; }
+
+        public Action Action { get; set; }
+    }
+
+    public class ActionSheetConfig
+    {
+        public string Title { get; set; }
+
+        public string Message { get; set; }
+
+        public IList<ActionSheetOption> Options { get; } = new List<ActionSheetOption>();
+
+        public ActionSheetOption Cancel { get; set; }
+
+        public ActionSheetOption Destructive { get; set; }
+
+        public ActionSheetConfig SetCancel(string text, Action action = null)
+        {
+            Cancel = new ActionSheetOption(text, action);
+            return this;
+        }
+
+        public ActionSheetConfig SetDestructive(string text, Action action = null)
+        {
+            Destructive = new ActionSheetOption(text, action);
+            return this;
+        }
+
+        public ActionSheetConfig Add(string text, Action action = null)
+        {
+            Options.Add(new ActionSheetOption(text, action));
+            return this;
+        }
+    }
+}
