@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using Acr.UserDialogs;
 using Forms.Platform;
@@ -23,6 +24,11 @@ namespace Platform
     /// </summary>
     public sealed class PhoneApp : IDisposable
     {
+        // The phone's own language, as the machine had it at launch (en-US where it has none).
+        private static readonly CultureInfo PhoneCulture = CultureInfo.CurrentUICulture.Equals(CultureInfo.InvariantCulture)
+            ? new CultureInfo("en-US")
+            : CultureInfo.CurrentUICulture;
+
         private readonly SQLiteService _sqliteService;
         private bool _disposed;
 
@@ -62,7 +68,10 @@ namespace Platform
             DependencyService.RegisterSingleton<INativeCallService>(new NativeCallService());
             DependencyService.RegisterSingleton<IVersionService>(new VersionService(settings.AppData));
             DependencyService.RegisterSingleton<IInAppBillingVerifyPurchase>(new VerifyPurchase());
-            DependencyService.RegisterSingleton<ILocalizeService>(new LocalizeService());
+            // Each launch starts in the phone's language; the app applies a saved choice itself.
+            var localizeService = new LocalizeService();
+            localizeService.SetLocale(PhoneCulture);
+            DependencyService.RegisterSingleton<ILocalizeService>(localizeService);
 
             var setup = new Setup(settings);
             var phone = new PhoneApp(settings, setup, sqliteService);
