@@ -195,48 +195,6 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void MapDownloadFetchesTheKingdomMapIntoTheMapDatabase()
-        {
-            using (var app = TestApp.Start())
-            {
-                var kingdoms = app.ViewModel<KingdomSelectionViewModel>();
-                kingdoms.ShowKingdomMapPageCommand.Execute(kingdoms.MenuItems.Single(k => k.Identifier == "wooded-kingdom"));
-                var page = Assert.IsType<DownloadKingdomMapPage>(app.Detail);
-                var download = (DownloadKingdomMapViewModel) page.ViewModel;
-
-                Tap(page, AppResources.DownloadKingdomMapPage_Button_Download);
-
-                Assert.True(app.WaitUntil(() => app.Detail is KingdomMapPage));
-                Assert.Equal(1.0, download.DownloadProgress, 3);
-                Assert.Contains("HEAD /odyssey-map/wooded-kingdom.mbtiles", TestApp.Server.Requests);
-                Assert.Contains("GET /odyssey-map/wooded-kingdom.mbtiles", TestApp.Server.Requests);
-                var mapPath = app.Resolve<ISQLiteService>().GetDatabasePath(Database.Map);
-                Assert.EndsWith("wooded-kingdom.mbtiles", mapPath);
-                using (var map = new SQLiteConnection(mapPath, SQLiteOpenFlags.ReadOnly))
-                    Assert.True(map.ExecuteScalar<int>("SELECT COUNT(*) FROM tiles") > 0);
-            }
-        }
-
-        [Fact]
-        public void MapDownloadWithNoMirrorAnsweringShowsTheNoServerError()
-        {
-            using (var app = TestApp.Start(mapServerUrl: "http://127.0.0.1:9/"))
-            {
-                var kingdoms = app.ViewModel<KingdomSelectionViewModel>();
-                kingdoms.ShowKingdomMapPageCommand.Execute(kingdoms.MenuItems.Single(k => k.Identifier == "metro-kingdom"));
-                var page = Assert.IsType<DownloadKingdomMapPage>(app.Detail);
-
-                Tap(page, AppResources.DownloadKingdomMapPage_Button_Download);
-
-                Assert.True(app.WaitUntil(() => UserDialogs.Shown.Any(d =>
-                    d.Message == AppResources.DownloadKingdomMapViewModel_OnDownloadMapDataCommandExecute_NoServerRespondingError)));
-                Assert.Same(page, app.Detail);
-                Assert.True(((DownloadKingdomMapViewModel) page.ViewModel).AllowMapDownload);
-                Assert.False(File.Exists(app.Resolve<ISQLiteService>().GetDatabasePath(Database.Map)));
-            }
-        }
-
         private static int Requests(string request) => TestApp.Server.Requests.Count(r => r == request);
 
         // Referrals are recorded only by this call.

@@ -156,7 +156,7 @@ namespace Forms.Platform
 
                     foreach (var page in shown)
                     {
-                        page.IsPlatformEnabled = true;
+                        EnablePlatform(page);
                         Send(page.SendAppearing);
                     }
                 }
@@ -224,6 +224,19 @@ namespace Forms.Platform
                     pages.Add(page);
             });
             return pages;
+        }
+
+        // A phone gives the shown page and each view on it a renderer; views wait for one before they
+        // act on platform requests (a list's ScrollTo is kept pending until then).
+        private static void EnablePlatform(Element element)
+        {
+            if (element is VisualElement visual)
+                visual.IsPlatformEnabled = true;
+            foreach (var child in ((IElementController)element).LogicalChildren)
+            {
+                if (!(child is Page))
+                    EnablePlatform(child);
+            }
         }
 
         private static void Send(Action action)
