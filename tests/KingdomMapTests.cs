@@ -33,7 +33,7 @@ namespace Tests
         {
             using (var app = TestApp.Start())
             {
-                TapKingdom(app, "wooded-kingdom");
+                app.TapKingdom("wooded-kingdom");
                 Assert.IsType<DownloadKingdomMapPage>(app.Detail);
                 var download = app.ViewModel<DownloadKingdomMapViewModel>();
                 Assert.True(download.AllowMapDownload);
@@ -62,7 +62,7 @@ namespace Tests
         {
             using (var app = TestApp.Start(mapServerUrl: "http://127.0.0.1:9/"))
             {
-                TapKingdom(app, "wooded-kingdom");
+                app.TapKingdom("wooded-kingdom");
                 var download = app.ViewModel<DownloadKingdomMapViewModel>();
                 download.DownloadMapDataCommand.Execute();
 
@@ -182,7 +182,7 @@ namespace Tests
                 app.SelectMenu("Kingdoms");
                 File.Delete(Path.Combine(app.AppData, "wooded-kingdom.mbtiles"));
 
-                TapKingdom(app, "wooded-kingdom");
+                app.TapKingdom("wooded-kingdom");
 
                 Assert.IsType<DownloadKingdomMapPage>(app.Detail);
                 Assert.DoesNotContain("wooded-kingdom", CompleteMaps(app));
@@ -206,11 +206,11 @@ namespace Tests
                 app.Phone.RunUntilIdle();
 
                 Assert.True(popup.IsVisible);
-                var texts = Descendants(popup).OfType<Label>().Select(l => l.Text).ToList();
+                var texts = TestApp.Elements(popup).OfType<Label>().Select(l => l.Text).ToList();
                 Assert.Contains("11. Moon among the Flowers", texts);
                 Assert.Contains("The moon lies in the flower field", texts);
 
-                Descendants(popup).OfType<Switch>().Single().IsToggled = true;
+                TestApp.Elements(popup).OfType<Switch>().Single().IsToggled = true;
                 app.Phone.RunUntilIdle();
 
                 Assert.Equal("{\"PM011WOODED\":true}", app.Resolve<IAppSettings>().Progress);
@@ -264,7 +264,7 @@ namespace Tests
                 vm.ShowMapSettingsCommand.Execute();
                 app.Phone.RunUntilIdle();
                 Assert.True(frame.IsVisible);
-                var coins = Descendants(frame).OfType<Switch>().ElementAt(5);
+                var coins = TestApp.Elements(frame).OfType<Switch>().ElementAt(5);
                 Assert.True(coins.IsToggled);
                 coins.IsToggled = false;
                 vm.HideMapSettingsCommand.Execute();
@@ -297,7 +297,7 @@ namespace Tests
 
                 vm.ShowMapSettingsCommand.Execute();
                 app.Phone.RunUntilIdle();
-                var switches = Descendants((Frame) app.Detail.FindByName("SettingsPopupFrame")).OfType<Switch>().ToList();
+                var switches = TestApp.Elements((Frame) app.Detail.FindByName("SettingsPopupFrame")).OfType<Switch>().ToList();
                 Assert.False(switches[13].IsToggled);
                 switches[0].IsToggled = true;
                 Assert.Contains(map.NativeMap.Layers, l => l.Name == "POWER-MOON::DONE");
@@ -487,17 +487,10 @@ namespace Tests
             }
         }
 
-        private static void TapKingdom(TestApp app, string identifier)
-        {
-            var selection = app.ViewModel<KingdomSelectionViewModel>();
-            selection.ShowKingdomMapPageCommand.Execute(selection.MenuItems.First(k => k.Identifier == identifier));
-            app.Phone.RunUntilIdle();
-        }
-
         /// <summary>Taps the kingdom, presses Download on its download page and waits for the map page.</summary>
         private static MapsuiMap DownloadAndOpenMap(TestApp app, string identifier)
         {
-            TapKingdom(app, identifier);
+            app.TapKingdom(identifier);
             app.ViewModel<DownloadKingdomMapViewModel>().DownloadMapDataCommand.Execute();
             Assert.True(app.WaitUntil(() => app.Detail is KingdomMapPage));
             app.Phone.RunUntilIdle();
@@ -505,15 +498,5 @@ namespace Tests
         }
 
         private static string[] CompleteMaps(TestApp app) => JsonConvert.DeserializeObject<string[]>(app.Resolve<IAppSettings>().CompleteMaps);
-
-        private static IEnumerable<Element> Descendants(Element element)
-        {
-            foreach (var child in ((IElementController) element).LogicalChildren)
-            {
-                yield return child;
-                foreach (var grandChild in Descendants(child))
-                    yield return grandChild;
-            }
-        }
     }
 }

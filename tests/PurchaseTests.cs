@@ -17,17 +17,6 @@ namespace Tests
     {
         private static readonly string[] LockedTitles = { "Clothing", "Shop", "Captures", "Boss Guides", "Easter Eggs" };
 
-        /// <summary>The elements of this type under the element, in layout order.</summary>
-        internal static List<T> Find<T>(Element element) where T : Element
-        {
-            var found = new List<T>();
-            if (element is T match)
-                found.Add(match);
-            foreach (var child in ((IElementController) element).LogicalChildren.ToList())
-                found.AddRange(Find<T>(child));
-            return found;
-        }
-
         /// <summary>Opens the purchase page from a locked entry and waits for the store's products.</summary>
         internal static InAppPurchasingPage OpenPurchasePage(TestApp app, string lockedTitle = "Clothing")
         {
@@ -41,8 +30,9 @@ namespace Tests
         /// <summary>Taps the Buy button of the product row with this name.</summary>
         internal static void TapBuy(TestApp app, InAppPurchasingPage page, string productName)
         {
-            var row = Find<Grid>(page).First(grid => Find<Label>(grid).Any(label => label.Text == productName) && Find<Button>(grid).Count == 1);
-            var buy = Find<Button>(row).Single();
+            var row = TestApp.Elements(page).OfType<Grid>().First(grid =>
+                TestApp.Elements(grid).OfType<Label>().Any(label => label.Text == productName) && TestApp.Elements(grid).OfType<Button>().Count() == 1);
+            var buy = TestApp.Elements(row).OfType<Button>().Single();
             Assert.True(buy.IsVisible && buy.IsEnabled);
             buy.Command.Execute(buy.CommandParameter);
             app.Phone.RunUntilIdle();
@@ -55,8 +45,6 @@ namespace Tests
             TapBuy(app, OpenPurchasePage(app), "Unlock All Guides");
             Assert.True(app.Resolve<IAppSettings>().UnlockAllGuides);
         }
-
-        private static List<ShownDialog> Alerts() => UserDialogs.Shown.Where(d => d.Kind == ShownDialog.Alert).ToList();
 
         [Fact]
         public void LockedEntriesCarryTheNoteAndOpenThePurchasePage()
@@ -87,18 +75,18 @@ namespace Tests
                 Assert.Equal(new[] { "Get full access to everything and you may remove the ads.", "No more ads" }, products.Select(p => p.Description));
                 Assert.All(products, p => Assert.Equal(InAppBillingImplementation.Price, p.Price));
                 Assert.All(products, p => Assert.True(p.NotPurchased));
-                var shown = Find<Label>(Find<ItemsStack>(page).Single()).Where(l => l.IsVisible).Select(l => l.Text).ToList();
+                var shown = TestApp.Elements(TestApp.Elements(page).OfType<ItemsStack>().Single()).OfType<Label>().Where(l => l.IsVisible).Select(l => l.Text).ToList();
                 Assert.Equal(new[] { "Unlock All Guides", "Get full access to everything and you may remove the ads.", InAppBillingImplementation.Price,
                     "Remove Ads", "No more ads", InAppBillingImplementation.Price }, shown);
 
                 TapBuy(app, page, "Unlock All Guides");
-                Assert.True(app.WaitUntil(() => Alerts().Count == 1));
-                Assert.Equal("The product could not be purchased.", Alerts()[0].Message);
-                Assert.Equal("Error", Alerts()[0].Title);
+                Assert.True(app.WaitUntil(() => TestApp.Alerts().Count == 1));
+                Assert.Equal("The product could not be purchased.", TestApp.Alerts()[0].Message);
+                Assert.Equal("Error", TestApp.Alerts()[0].Title);
 
                 page.ViewModel.RestoreCommand.Execute();
-                Assert.True(app.WaitUntil(() => Alerts().Count == 2));
-                Assert.Equal("The purchases could not be restored.", Alerts()[1].Message);
+                Assert.True(app.WaitUntil(() => TestApp.Alerts().Count == 2));
+                Assert.Equal("The purchases could not be restored.", TestApp.Alerts()[1].Message);
 
                 var settings = app.Resolve<IAppSettings>();
                 Assert.False(settings.UnlockAllGuides);
@@ -115,9 +103,9 @@ namespace Tests
             {
                 app.SelectMenu("Enemies");
                 var enemies = Assert.IsType<EnemiesPage>(app.Detail);
-                var banner = Find<AdMobView>(enemies).Single();
+                var banner = TestApp.Elements(enemies).OfType<AdMobView>().Single();
                 Assert.Equal(60, banner.HeightRequest);
-                Assert.Null(Find<ListView>(enemies).Single().Footer);
+                Assert.Null(TestApp.Elements(enemies).OfType<ListView>().Single().Footer);
                 Assert.Equal("Loading Ads...", banner.LoadingMessage);
 
                 CrossInAppBilling.AddTestPurchase(InAppPurchaseService.REMOVE_ADS_IDENTIFIER);
@@ -126,18 +114,18 @@ namespace Tests
                 Assert.True(app.Resolve<IAppSettings>().RemoveAds);
                 Assert.True(page.ViewModel.Products[1].Purchased);
                 Assert.Equal(0, banner.HeightRequest);
-                Assert.Equal("Placeholder", Find<ListView>(enemies).Single().Footer);
+                Assert.Equal("Placeholder", TestApp.Elements(enemies).OfType<ListView>().Single().Footer);
 
                 CrossInAppBilling.AddTestPurchase(InAppPurchaseService.ALL_GUIDES_IDENTIFIER);
                 TapBuy(app, page, "Unlock All Guides");
                 Assert.True(app.Resolve<IAppSettings>().UnlockAllGuides);
                 Assert.True(page.ViewModel.Products[0].Purchased);
-                Assert.Equal(2, Alerts().Count(a => a.Message == "Thank you! The purchase was successful."));
+                Assert.Equal(2, TestApp.Alerts().Count(a => a.Message == "Thank you! The purchase was successful."));
                 Assert.DoesNotContain(app.Menu.Menu, item => item.ViewModelType == typeof(InAppPurchasingViewModel) || item.Description != null && item.Description.StartsWith("🔒"));
                 app.SelectMenu("Clothing");
                 Assert.IsType<ClothingRootPage>(app.Detail);
                 app.SelectMenu("Enemies");
-                Assert.Equal(0, Find<AdMobView>(app.Detail).Single().HeightRequest);
+                Assert.Equal(0, TestApp.Elements(app.Detail).OfType<AdMobView>().Single().HeightRequest);
             }
         }
 
@@ -149,21 +137,21 @@ namespace Tests
                 var page = OpenPurchasePage(app);
                 CrossInAppBilling.AddTestPurchase(InAppPurchaseService.IDENTIFIER_PREFIX + "unknown");
                 page.ViewModel.RestoreCommand.Execute();
-                Assert.True(app.WaitUntil(() => Alerts().Count == 1));
-                Assert.Equal("No purchase could be activated.", Alerts()[0].Message);
+                Assert.True(app.WaitUntil(() => TestApp.Alerts().Count == 1));
+                Assert.Equal("No purchase could be activated.", TestApp.Alerts()[0].Message);
                 Assert.False(app.Resolve<IAppSettings>().UnlockAllGuides);
 
                 CrossInAppBilling.AddTestPurchase(InAppPurchaseService.ALL_GUIDES_IDENTIFIER);
                 CrossInAppBilling.AddTestPurchase(InAppPurchaseService.REMOVE_ADS_IDENTIFIER);
-                var buttons = Find<Button>(page);
+                var buttons = TestApp.Elements(page).OfType<Button>().ToList();
                 var enabledWhileRunning = new List<bool>();
                 app.Resolve<IMvxMessenger>().Subscribe<InAppPurchaseResponse>(
                     response => enabledWhileRunning.AddRange(buttons.Select(b => b.IsEnabled)), MvxReference.Strong);
                 page.ViewModel.RestoreCommand.Execute();
-                Assert.True(app.WaitUntil(() => Alerts().Count == 2));
+                Assert.True(app.WaitUntil(() => TestApp.Alerts().Count == 2));
 
                 Assert.Equal(new[] { false, false, false }, enabledWhileRunning);
-                Assert.Equal("Your purchases were restored.", Alerts()[1].Message);
+                Assert.Equal("Your purchases were restored.", TestApp.Alerts()[1].Message);
                 Assert.All(page.ViewModel.Products, p => Assert.True(p.Purchased));
                 Assert.True(buttons.Last().IsEnabled);
                 var settings = app.Resolve<IAppSettings>();

@@ -81,11 +81,11 @@ namespace Tests
                 settings.Progress = "{\"PM011WOODED\":true}";
                 settings.MusicProgress = "{\"MUSICTRACK001\":true}";
                 app.SelectMenu("Information");
-                Tap(app.Detail, "X-Platform Sync");
-                var page = Assert.IsType<CrossPlatformSyncPage>(app.TopModal);
+                app.Tap("X-Platform Sync");
+                Assert.IsType<CrossPlatformSyncPage>(app.TopModal);
                 var sync = app.ViewModel<CrossPlatformSyncViewModel>();
 
-                Tap(page, AppResources.CrossPlatformSyncPage_Button_Upload);
+                app.Tap(AppResources.CrossPlatformSyncPage_Button_Upload);
 
                 Assert.True(app.WaitUntil(() => app.TopModal == null));
                 Assert.False(sync.UploadAllowed);
@@ -119,9 +119,9 @@ namespace Tests
                 var settings = app.Resolve<IAppSettings>();
                 settings.Progress = "{\"PM011WOODED\":true}";
                 app.SelectMenu("Settings");
-                TapCell(app.Detail, AppResources.ViewCell_CrossPlatformSync);
+                app.Tap(AppResources.ViewCell_CrossPlatformSync);
                 var page = Assert.IsType<CrossPlatformSyncPage>(app.TopModal);
-                var download = FindButton(page, AppResources.CrossPlatformSyncPage_Button_Download);
+                var download = TestApp.Elements(page).OfType<Button>().First(b => b.Text == AppResources.CrossPlatformSyncPage_Button_Download);
 
                 Type(page, code.Substring(0, 6));
                 Assert.False(download.IsEnabled);
@@ -129,7 +129,7 @@ namespace Tests
                 Assert.True(download.IsEnabled);
                 Assert.Equal(code, settings.CrossPlatformSyncID);
 
-                Tap(page, AppResources.CrossPlatformSyncPage_Button_Download);
+                app.Tap(AppResources.CrossPlatformSyncPage_Button_Download);
 
                 Assert.True(app.WaitUntil(() => app.TopModal == null));
                 Assert.Equal("{\"PM013WOODED\":true}", settings.Progress);
@@ -149,11 +149,11 @@ namespace Tests
                 var settings = app.Resolve<IAppSettings>();
                 settings.Progress = "{\"PM011WOODED\":true}";
                 app.SelectMenu("Settings");
-                TapCell(app.Detail, AppResources.ViewCell_CrossPlatformSync);
+                app.Tap(AppResources.ViewCell_CrossPlatformSync);
                 var page = app.TopModal;
 
                 Type(page, "ZZZZ-ZZZZ");
-                Tap(page, AppResources.CrossPlatformSyncPage_Button_Download);
+                app.Tap(AppResources.CrossPlatformSyncPage_Button_Download);
 
                 Assert.True(app.WaitUntil(() => UserDialogs.Shown.Any(d => d.Title == AppResources.AlertDialog_Title_Error)));
                 Assert.Equal("unknown code", UserDialogs.Shown.Last().Message);
@@ -177,7 +177,7 @@ namespace Tests
                 settings.AmiiboProgress = "{\"BOWSERWEDDING\":true}";
                 settings.MusicProgress = "{\"MUSICTRACK003\":true}";
                 app.SelectMenu("Settings");
-                var cloudSwitch = FindCells<SwitchCell>(app.Detail).Single(c => c.Text == AppResources.ViewCell_UseCloudSync);
+                var cloudSwitch = TestApp.Elements(app.Detail).OfType<SwitchCell>().Single(c => c.Text == AppResources.ViewCell_UseCloudSync);
                 Assert.True(cloudSwitch.IsEnabled);
 
                 cloudSwitch.On = true;
@@ -213,38 +213,9 @@ namespace Tests
 
         private static string Cloud(string key) => Http.GetStringAsync(TestApp.Server.BaseUrl + "cloud/" + key).Result;
 
-        private static IEnumerable<Element> Elements(Element element)
-        {
-            yield return element;
-            foreach (var child in ((IElementController) element).LogicalChildren.ToList())
-                foreach (var descendant in Elements(child))
-                    yield return descendant;
-        }
-
-        private static Button FindButton(Page page, string text) => Elements(page).OfType<Button>().First(b => b.Text == text);
-
-        private static IEnumerable<T> FindCells<T>(Page page) where T : Cell =>
-            Elements(page).OfType<TableView>().SelectMany(t => t.Root.SelectMany(section => section)).OfType<T>();
-
-        // The user taps the button (it must be enabled) and the app runs what it queued.
-        private static void Tap(Page page, string text)
-        {
-            var button = FindButton(page, text);
-            Assert.True(button.IsEnabled);
-            button.Command.Execute(button.CommandParameter);
-            Forms.Platform.PhoneDevice.RunUntilIdle();
-        }
-
-        private static void TapCell(Page page, string text)
-        {
-            var cell = FindCells<TextCell>(page).First(c => c.Text == text);
-            cell.Command.Execute(cell.CommandParameter);
-            Forms.Platform.PhoneDevice.RunUntilIdle();
-        }
-
         private static void Type(Page page, string text)
         {
-            Elements(page).OfType<Entry>().First().Text = text;
+            TestApp.Elements(page).OfType<Entry>().First().Text = text;
         }
     }
 }

@@ -48,7 +48,7 @@ namespace Tests
                 var settingsPage = app.Detail;
                 var sheets = UserDialogs.Shown.Count;
                 app.Answer("German");
-                Tap(app, "Change Language");
+                app.Tap("Change Language");
 
                 var sheet = UserDialogs.Shown[sheets];
                 Assert.Equal(new[] { "English", "German", "French", "Spanish", "Cancel" }, sheet.Buttons);
@@ -75,12 +75,12 @@ namespace Tests
                 app.SelectMenu("Settings");
                 var page = app.Detail;
                 app.Answer("Cancel");
-                Tap(app, "Change Language");
+                app.Tap("Change Language");
                 Assert.Null(app.Resolve<IAppSettings>().SelectedLanguage);
                 Assert.Same(page, app.Detail);
 
                 app.Answer("Spanish");
-                Tap(app, "Change Language");
+                app.Tap("Change Language");
                 Assert.Equal("es", app.Resolve<IAppSettings>().SelectedLanguage);
                 Assert.Equal("es", AppResources.Culture.Name);
                 Assert.NotSame(page, app.Detail);
@@ -100,7 +100,7 @@ namespace Tests
                 app.SelectMenu("Settings");
                 Assert.Equal("In-game order", FindCell(app.Detail, "Adjust Kingdom Order").Detail);
                 app.Answer("Alphabetical");
-                Tap(app, "Adjust Kingdom Order");
+                app.Tap("Adjust Kingdom Order");
                 Assert.Equal(KingdomOrder.Alphabetical, app.Resolve<IAppSettings>().KingdomOrder);
                 Assert.Equal("Alphabetical", FindCell(app.Detail, "Adjust Kingdom Order").Detail);
 
@@ -158,15 +158,15 @@ namespace Tests
                 Assert.True(cloud.IsEnabled);
                 Assert.True(app.Resolve<IAppSettings>().UseCloudSync);
 
-                Tap(app, "Cross Platform Sync");
+                app.Tap("Cross Platform Sync");
                 Assert.IsType<CrossPlatformSyncPage>(app.TopModal);
                 app.ViewModel<CrossPlatformSyncViewModel>().CloseCommand.Execute();
                 app.Phone.RunUntilIdle();
                 Assert.Null(app.TopModal);
 
                 var shown = UserDialogs.Shown.Count;
-                Tap(app, "Delete cached map data.");
-                Tap(app, "Remove all progress data.");
+                app.Tap("Delete cached map data.");
+                app.Tap("Remove all progress data.");
                 var sheets = UserDialogs.Shown.Skip(shown).ToList();
                 Assert.Equal(new[] { "Delete cached map data.", "Remove all progress data." }, sheets.Select(s => s.Title));
                 Assert.Equal(ShownDialog.ActionSheet, sheets[1].Kind);
@@ -180,22 +180,22 @@ namespace Tests
             using (var app = TestApp.Start())
             {
                 app.SelectMenu("Settings");
-                Tap(app, "Privacy Policy");
+                app.Tap("Privacy Policy");
                 var legal = Assert.IsType<LegalContentPage>(app.Detail);
                 Assert.Equal("Privacy Policy", legal.Title);
                 Assert.Equal(AppResources.PrivacyPolicy_Content, ((HtmlWebViewSource) ((OfflineWebView) legal.Content).Source).Html);
 
                 app.SelectMenu("Settings");
-                Tap(app, "Contact Developer");
+                app.Tap("Contact Developer");
                 legal = Assert.IsType<LegalContentPage>(app.Detail);
                 Assert.Equal("Contact Developer", legal.Title);
                 Assert.Equal(AppResources.Imprint_Content, ((HtmlWebViewSource) ((OfflineWebView) legal.Content).Source).Html);
 
                 app.SelectMenu("Settings");
-                Tap(app, "Used Software");
+                app.Tap("Used Software");
                 Assert.IsType<UsedSoftwarePage>(app.Detail);
-                Assert.Equal(28, Elements(app.Detail).OfType<TextCell>().Count());
-                Tap(app, "Mapsui");
+                Assert.Equal(28, TestApp.Elements(app.Detail).OfType<TextCell>().Count());
+                app.Tap("Mapsui");
                 Assert.Equal("https://github.com/pauldendulk/Mapsui/blob/master/licence.txt", PhoneDevice.OpenedUris.Last().ToString());
             }
         }
@@ -208,28 +208,28 @@ namespace Tests
                 app.SelectMenu("Information");
                 var information = app.ViewModel<InformationViewModel>();
                 Assert.Equal(app.Resolve<OdysseyCompanion.Core.DependencyServices.IVersionService>().GetAppVersion(), information.Version);
-                Assert.Contains(Elements(app.Detail).OfType<Label>(), l => l.Text == information.Version);
+                Assert.Contains(TestApp.Elements(app.Detail).OfType<Label>(), l => l.Text == information.Version);
 
-                var shown = Alerts().Count;
-                Tap(app, "Remove Ads");
-                Assert.True(app.WaitUntil(() => Alerts().Count > shown));
-                Tap(app, "Restore Purchases");
-                Assert.True(app.WaitUntil(() => Alerts().Count > shown + 1));
+                var shown = TestApp.Alerts().Count;
+                app.Tap("Remove Ads");
+                Assert.True(app.WaitUntil(() => TestApp.Alerts().Count > shown));
+                app.Tap("Restore Purchases");
+                Assert.True(app.WaitUntil(() => TestApp.Alerts().Count > shown + 1));
                 Assert.Equal(new[] { AppResources.InAppPurchase_ErrorPurchasingProduct, AppResources.InAppPurchase_ErrorRestoringProducts },
-                             Alerts().Skip(shown).Select(d => d.Message));
+                             TestApp.Alerts().Skip(shown).Select(d => d.Message));
                 Assert.False(app.Resolve<IAppSettings>().RemoveAds);
 
-                Tap(app, "Share the App");
+                app.Tap("Share the App");
                 Assert.IsType<ShareAppPage>(app.TopModal);
-                Tap(app, "Close");
+                app.Tap("Close");
                 Assert.Null(app.TopModal);
 
-                Tap(app, "X-Platform Sync");
+                app.Tap("X-Platform Sync");
                 Assert.IsType<CrossPlatformSyncPage>(app.TopModal);
                 app.ViewModel<CrossPlatformSyncViewModel>().CloseCommand.Execute();
                 app.Phone.RunUntilIdle();
 
-                Tap(app, "More from the Developer");
+                app.Tap("More from the Developer");
                 Assert.Equal("https://developer.example/", PhoneDevice.OpenedUris.Last().ToString());
             }
         }
@@ -243,16 +243,16 @@ namespace Tests
                 CrossInAppBilling.AddTestPurchase(InAppPurchaseService.ALL_GUIDES_IDENTIFIER);
                 app.SelectMenu("Information");
 
-                var shown = Alerts().Count;
-                Tap(app, "Remove Ads");
-                Assert.True(app.WaitUntil(() => Alerts().Count > shown));
+                var shown = TestApp.Alerts().Count;
+                app.Tap("Remove Ads");
+                Assert.True(app.WaitUntil(() => TestApp.Alerts().Count > shown));
                 Assert.True(app.Resolve<IAppSettings>().RemoveAds);
                 Assert.False(app.Resolve<IAppSettings>().UnlockAllGuides);
 
-                Tap(app, "Restore Purchases");
-                Assert.True(app.WaitUntil(() => Alerts().Count > shown + 1));
+                app.Tap("Restore Purchases");
+                Assert.True(app.WaitUntil(() => TestApp.Alerts().Count > shown + 1));
                 Assert.Equal(new[] { AppResources.InAppPurchase_PurchaseSuccessful, AppResources.InAppPurchase_RestoreSuccessful },
-                             Alerts().Skip(shown).Select(d => d.Message));
+                             TestApp.Alerts().Skip(shown).Select(d => d.Message));
                 Assert.True(app.Resolve<IAppSettings>().UnlockAllGuides);
                 Assert.DoesNotContain(app.Menu.Menu, item => item.ViewModelType == typeof(InAppPurchasingViewModel));
             }
@@ -264,20 +264,20 @@ namespace Tests
             using (var app = TestApp.Start())
             {
                 app.SelectMenu("Information");
-                Tap(app, "Share the App");
+                app.Tap("Share the App");
                 var share = app.ViewModel<ShareAppViewModel>();
                 var id = app.Resolve<OdysseyCompanion.Core.DependencyServices.IVersionService>().GetIdentifier();
                 Assert.EndsWith("?id=" + id, share.ShareUrl);
-                Assert.Contains(Elements(app.TopModal).OfType<Entry>(), e => e.Text == share.ShareUrl);
+                Assert.Contains(TestApp.Elements(app.TopModal).OfType<Entry>(), e => e.Text == share.ShareUrl);
 
-                Tap(app, "Copy to Clipboard");
+                app.Tap("Copy to Clipboard");
                 Assert.Equal(share.ShareUrl, CrossShare.Clipboard);
 
                 // The page stores the share button's place after layout, which this phone does not do.
                 var anchor = new ShareRectangle(30, 340, 150, 52);
                 share.ShareButtonRectangle = anchor;
                 var shared = CrossShare.Recorder.Shared.Count;
-                Tap(app, "Share");
+                app.Tap("Share");
                 var item = CrossShare.Recorder.Shared.Skip(shared).Single();
                 Assert.Equal("Share Guide App", item.Message.Title);
                 Assert.Equal("Checkout this app for Guide App! " + share.ShareUrl, item.Message.Text);
@@ -285,7 +285,7 @@ namespace Tests
                 Assert.Equal("Share Guide App", item.Options.ChooserTitle);
                 Assert.Equal(anchor, item.Options.PopoverAnchorRectangle);
 
-                Tap(app, "Close");
+                app.Tap("Close");
                 Assert.Null(app.TopModal);
             }
         }
@@ -314,7 +314,7 @@ namespace Tests
                 app.Resolve<IMvxNavigationService>().Navigate<TranslateAppViewModel>();
                 app.Phone.RunUntilIdle();
                 Assert.IsType<TranslateAppPage>(app.TopModal);
-                Tap(app, "Support Us!");
+                app.Tap("Support Us!");
                 Assert.StartsWith("https://crowdin.com/project/", PhoneDevice.OpenedUris.Last().ToString());
                 app.ViewModel<TranslateAppViewModel>().CloseCommand.Execute();
                 app.Phone.RunUntilIdle();
@@ -322,59 +322,10 @@ namespace Tests
             }
         }
 
-        // ---- helpers: the user's finger on the visible page ----
-
-        private static List<ShownDialog> Alerts() => UserDialogs.Shown.Where(d => d.Kind == ShownDialog.Alert).ToList();
-
-        private static Page Visible(TestApp app) => app.TopModal ?? app.Detail;
-
-        private static IEnumerable<Element> Elements(Element element)
-        {
-            if (element == null)
-                yield break;
-
-            yield return element;
-            IEnumerable<Element> children;
-            switch (element)
-            {
-                case TableView table:
-                    children = table.Root.SelectMany(section => section);
-                    break;
-                case ViewCell cell:
-                    children = new[] { cell.View };
-                    break;
-                default:
-                    children = ((IElementController) element).LogicalChildren.ToList();
-                    break;
-            }
-
-            foreach (var child in children)
-            foreach (var descendant in Elements(child))
-                yield return descendant;
-        }
+        // ---- helpers of these tests (the shared finger is in TestApp) ----
 
         private static TextCell FindCell(Page page, string text) =>
-            Elements(page).OfType<TextCell>().FirstOrDefault(c => c.Text == text);
-
-        /// <summary>Taps the button or cell showing this text on the visible page.</summary>
-        private static void Tap(TestApp app, string text)
-        {
-            var element = Elements(Visible(app)).FirstOrDefault(e => (e as Button)?.Text == text || (e as TextCell)?.Text == text);
-            switch (element)
-            {
-                case Button button:
-                    Assert.True(button.IsVisible && button.IsEnabled, text);
-                    button.Command.Execute(button.CommandParameter);
-                    break;
-                case TextCell cell:
-                    Assert.True(cell.IsEnabled, text);
-                    cell.Command.Execute(cell.CommandParameter);
-                    break;
-                default:
-                    throw new InvalidOperationException("Nothing shows \"" + text + "\":\n" + app.Phone.DescribeScreen());
-            }
-            app.Phone.RunUntilIdle();
-        }
+            TestApp.Elements(page).OfType<TextCell>().FirstOrDefault(c => c.Text == text);
 
         // The kingdoms of the power-moon tab's groups, in the order shown (null until the tab is filled).
         private static string[] PowerMoonGroups(TestApp app)
@@ -388,15 +339,13 @@ namespace Tests
             PlaceholderMap.Write(Path.Combine(app.AppData, "wooded-kingdom.mbtiles"), "wooded-kingdom");
             app.Resolve<IAppSettings>().CompleteMaps = "[\"wooded-kingdom\"]";
             app.SelectMenu("Kingdoms");
-            var kingdoms = app.ViewModel<KingdomSelectionViewModel>();
-            kingdoms.ShowKingdomMapPageCommand.Execute(kingdoms.MenuItems.First(k => k.Identifier == "wooded-kingdom"));
-            app.Phone.RunUntilIdle();
+            app.TapKingdom("wooded-kingdom");
             Assert.IsType<KingdomMapPage>(app.Detail);
         }
 
         private static SwitchCell Toggle(TestApp app, string text, bool on)
         {
-            var cell = Elements(Visible(app)).OfType<SwitchCell>().First(c => c.Text == text);
+            var cell = TestApp.Elements(app.Visible).OfType<SwitchCell>().First(c => c.Text == text);
             cell.On = on;
             app.Phone.RunUntilIdle();
             return cell;

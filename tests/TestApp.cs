@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Acr.UserDialogs;
@@ -73,11 +74,13 @@ namespace Tests
 
         public Page TopModal => Root.Navigation.ModalStack.LastOrDefault();
 
+        /// <summary>The page the user sees: the top modal page, else the detail.</summary>
+        public Page Visible => TopModal ?? Detail;
+
         public TViewModel ViewModel<TViewModel>() where TViewModel : class
         {
             Phone.RunUntilIdle();
-            var page = (IMvxPage) (TopModal ?? Detail);
-            return page.ViewModel as TViewModel;
+            return ((IMvxPage) Visible).ViewModel as TViewModel;
         }
 
         public MasterViewModel Menu => (MasterViewModel) ((IMvxPage) Root.Master).ViewModel;
@@ -92,9 +95,66 @@ namespace Tests
         /// <summary>The next dialogs are answered with these button or option texts, in order.</summary>
         public void Answer(params string[] answers)
         {
-            var queue = new System.Collections.Generic.Queue<string>(answers);
+            var queue = new Queue<string>(answers);
             UserDialogs.User = dialog => queue.Count > 0 ? queue.Dequeue() : null;
         }
+
+        /// <summary>Taps the button or text cell showing this text on the visible page and runs what the app queued.</summary>
+        public void Tap(string text)
+        {
+            var element = Elements(Visible).FirstOrDefault(e => (e as Button)?.Text == text || (e as TextCell)?.Text == text);
+            switch (element)
+            {
+                case Button button:
+                    Assert.True(button.IsVisible && button.IsEnabled, text);
+                    button.Command.Execute(button.CommandParameter);
+                    break;
+                case TextCell cell:
+                    Assert.True(cell.IsEnabled, text);
+                    cell.Command.Execute(cell.CommandParameter);
+                    break;
+                default:
+                    throw new InvalidOperationException("Nothing shows \"" + text + "\":\n" + Phone.DescribeScreen());
+            }
+            Phone.RunUntilIdle();
+        }
+
+        /// <summary>Taps this kingdom on the kingdom list, which must be the page shown.</summary>
+        public void TapKingdom(string identifier)
+        {
+            var kingdoms = ViewModel<KingdomSelectionViewModel>();
+            kingdoms.ShowKingdomMapPageCommand.Execute(kingdoms.MenuItems.First(k => k.Identifier == identifier));
+            Phone.RunUntilIdle();
+        }
+
+        /// <summary>The element and everything under it, in layout order, including table sections' cells and view cells' views.</summary>
+        public static IEnumerable<Element> Elements(Element element)
+        {
+            if (element == null)
+                yield break;
+
+            yield return element;
+            IEnumerable<Element> children;
+            switch (element)
+            {
+                case TableView table:
+                    children = table.Root.SelectMany(section => section);
+                    break;
+                case ViewCell cell:
+                    children = new[] { cell.View };
+                    break;
+                default:
+                    children = ((IElementController) element).LogicalChildren.ToList();
+                    break;
+            }
+
+            foreach (var child in children)
+            foreach (var descendant in Elements(child))
+                yield return descendant;
+        }
+
+        /// <summary>The alerts shown so far, in order.</summary>
+        public static List<ShownDialog> Alerts() => UserDialogs.Shown.Where(d => d.Kind == ShownDialog.Alert).ToList();
 
         public bool WaitUntil(Func<bool> condition, int timeoutMs = 15000) => Phone.WaitUntil(condition, timeoutMs);
 
