@@ -22,7 +22,7 @@ namespace Platform
                 AppData = Read("APP_DATA"),
                 BackendUrl = Read("BACKEND_URL"),
                 MapServerUrl = Read("MAP_SERVER_URL")
-            }.Normalized();
+            };
         }
 
         /// <summary>

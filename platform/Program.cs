@@ -9,9 +9,8 @@ namespace Platform
     {
         public static int Main(string[] args)
         {
-            using (var app = PhoneApp.Start(PlatformSettings.FromEnvironment()))
+            using (var app = PhoneApp.Start())
             {
-                app.RunUntilIdle();
                 Console.WriteLine(app.DescribeScreen());
             }
 

@@ -24,13 +24,11 @@ namespace Platform
             _settings = settings;
         }
 
-        public DeviceInfoService DeviceInfo { get; } = new DeviceInfoService();
-
         protected override void InitializePlatformServices()
         {
             Mvx.RegisterSingleton<ISettings>(CrossSettings.Current);
             Mvx.RegisterSingleton<ILocalizeService>(DependencyService.Get<ILocalizeService>());
-            Mvx.RegisterSingleton<IDeviceInfoService>(DeviceInfo);
+            Mvx.RegisterSingleton<IDeviceInfoService>(new DeviceInfoService());
         }
     }
 }

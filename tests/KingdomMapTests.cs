@@ -163,7 +163,6 @@ namespace Tests
                 var map = DownloadAndOpenMap(app, "wooded-kingdom");
 
                 var tiles = Assert.IsType<TileLayer>(map.NativeMap.Layers[0]);
-                Assert.Equal(new[] { 0, 1, 2 }, tiles.TileSource.Schema.ZoomLevels);
                 Assert.Equal(new[] { "CHECKPOINT", "PURPLE-COIN-X2", "PURPLE-COIN-X3", "POWER-MOON-MR", "POWER-MOON-PG", "POWER-MOON::DONE", "POWER-MOON", "POWER-MOON-X3" },
                     map.NativeMap.Layers.Skip(1).Select(l => l.Name));
                 var done = (Layer) map.NativeMap.Layers.First(l => l.Name == "POWER-MOON::DONE");

@@ -23,21 +23,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>Settings, information, legal pages and sharing (issue 7).</summary>
-    public class SettingsTests : IDisposable
+    public class SettingsTests
     {
-        private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
-        private readonly CultureInfo _uiCulture = Thread.CurrentThread.CurrentUICulture;
-
-        // A chosen language is process-wide here (one process runs every test); put the machine's back.
-        public void Dispose()
-        {
-            CultureInfo.DefaultThreadCurrentCulture = null;
-            CultureInfo.DefaultThreadCurrentUICulture = null;
-            Thread.CurrentThread.CurrentCulture = _culture;
-            Thread.CurrentThread.CurrentUICulture = _uiCulture;
-            AppResources.Culture = null;
-        }
-
         [Fact]
         public void ChoosingGermanStoresSwitchesAndRebuildsAndIsAppliedAtNextStart()
         {
@@ -59,7 +46,6 @@ namespace Tests
                 Assert.NotNull(FindCell(app.Detail, "Sprache auswählen"));
                 Assert.NotSame(master, app.Root.Master);
 
-                Dispose();
                 app.Restart();
                 Assert.Equal("de", AppResources.Culture.Name);
                 app.SelectMenu(app.Menu.Menu.First(m => m.ViewModelType == typeof(SettingsViewModel)).Title);

@@ -17,11 +17,10 @@ namespace Platform.Services
 
         public CloudSyncService(string backendUrl)
         {
-            if (!string.IsNullOrEmpty(backendUrl))
-                _client = new HttpClient { BaseAddress = new Uri(backendUrl), Timeout = TimeSpan.FromSeconds(5) };
+            _client = new HttpClient { BaseAddress = new Uri(backendUrl), Timeout = TimeSpan.FromSeconds(5) };
         }
 
-        public bool SupportCloudSync => _client != null;
+        public bool SupportCloudSync => true;
 
         public event CloudDataChanged DataChanged;
 
@@ -43,9 +42,6 @@ namespace Platform.Services
         // The answer's text, or null when the key is not there or the server does not answer.
         private string Send(HttpMethod method, string key, HttpContent content)
         {
-            if (_client == null || string.IsNullOrEmpty(key))
-                return null;
-
             try
             {
                 using (var request = new HttpRequestMessage(method, "cloud/" + Uri.EscapeDataString(key)) { Content = content })

@@ -5,7 +5,7 @@ using OdysseyCompanion.Core.DependencyServices;
 namespace Platform.Services
 {
     /// <summary>
-    /// The phone's language: the process cultures; a machine without one counts as en-US.
+    /// The phone's language: the process cultures.
     /// </summary>
     public class LocalizeService : ILocalizeService
     {
@@ -19,11 +19,7 @@ namespace Platform.Services
 
         public CultureInfo GetCurrentCultureInfo()
         {
-            var culture = CultureInfo.CurrentUICulture;
-            if (culture == null || culture.Equals(CultureInfo.InvariantCulture))
-                return new CultureInfo("en-US");
-
-            return culture;
+            return CultureInfo.CurrentUICulture;
         }
     }
 }

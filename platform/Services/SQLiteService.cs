@@ -141,9 +141,6 @@ namespace Platform.Services
         {
             using (var stream = typeof(SQLiteService).Assembly.GetManifestResourceStream(SampleDataResource))
             {
-                if (stream == null)
-                    return new JObject();
-
                 using (var reader = new StreamReader(stream))
                     return JObject.Parse(reader.ReadToEnd());
             }

@@ -25,12 +25,7 @@ namespace Platform.Services
         public string GetAppVersion()
         {
             var assembly = typeof(App).Assembly;
-            var informational = assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>()?.InformationalVersion;
-            if (!string.IsNullOrEmpty(informational))
-                return informational.Split('+')[0];
-
-            var version = assembly.GetName().Version;
-            return version == null ? "1.0.0" : version.ToString(3);
+            return assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion.Split('+')[0];
         }
 
         public string GetAppExtension()

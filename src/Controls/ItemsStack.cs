@@ -50,9 +50,7 @@ namespace OdysseyCompanion.Core.Controls
 
             foreach (var item in ItemsSource)
             {
-                var template = ItemTemplate is DataTemplateSelector selector ? selector.SelectTemplate(item, this) : ItemTemplate;
-                var content = template.CreateContent();
-                var view = content is ViewCell cell ? cell.View : (View) content;
+                var view = (View) ItemTemplate.CreateContent();
                 view.BindingContext = item;
                 Children.Add(view);
             }

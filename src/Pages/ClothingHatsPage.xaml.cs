@@ -31,7 +31,7 @@ namespace OdysseyCompanion.Core.Pages
             // subscription would be collected and stop receiving events.
             messengerService.Subscribe<AppEvent>(e =>
             {
-                // Margins are recalculated only when a license change turns ads off.
+                // Margins are recalculated only when a purchase turns ads off.
                 if (e.Event == AppEvent.OccuredEvent.RemoveAds && Mvx.Resolve<IAppSettings>().RemoveAds)
                 {
                     UpdateSafeAreaMargins(deviceInfo);

@@ -50,7 +50,7 @@ namespace OdysseyCompanion.Core.Pages
 
                 // Strong reference keeps the handler alive without another holder; the token must
                 // be unsubscribed on disappearing or the page keeps receiving events. Margins are
-                // recomputed only when preferences change with ads removed.
+                // recomputed only when the ads are removed.
                 _subscriptionToken = _messenger.Subscribe<AppEvent>(appEvent => 
                 {
                     if (appEvent.Event == AppEvent.OccuredEvent.RemoveAds && _appSettings.RemoveAds)

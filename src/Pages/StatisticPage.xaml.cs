@@ -24,7 +24,7 @@ namespace OdysseyCompanion.Core.Pages
             // is not stored.
             messenger.Subscribe<AppEvent>(e =>
             {
-                // Relayout only when ads have just been removed by an access-list update.
+                // Relayout only when ads have just been removed by a purchase.
                 if (e.Event == AppEvent.OccuredEvent.RemoveAds && MvvmCross.Platform.Mvx.Resolve<IAppSettings>().RemoveAds)
                     UpdateSafeAreaMargins(deviceInfo);
             }, MvvmCross.Plugins.Messenger.MvxReference.Strong);

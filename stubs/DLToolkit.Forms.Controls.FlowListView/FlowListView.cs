@@ -1,8 +1,9 @@
 // Stand-in for DLToolkit.Forms.Controls.FlowListView (not served by any registry here): FlowListView, a
 // Forms ListView that lays the items of FlowItemsSource out in rows of columns. Columns =
 // max(1, floor(Width / FlowColumnMinWidth)) (1 while the width is unknown); each row is a List<object> in
-// ItemsSource, shown by a ViewCell whose Grid holds one FlowColumnTemplate content per item (its
-// BindingContext = the item). Grouping is not laid out (every page sets IsGroupingEnabled="False").
+// ItemsSource, shown by a ViewCell whose Grid spreads one FlowColumnTemplate content per item (its
+// BindingContext = the item) over the full width, as Proportional (the only expand mode the pages set)
+// does. Grouping is not laid out (every page sets IsGroupingEnabled="False").
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -13,12 +14,7 @@ namespace DLToolkit.Forms.Controls
 {
     public enum FlowColumnExpand
     {
-        None,
-        First,
-        Last,
-        Proportional,
-        ProportionalFirst,
-        ProportionalLast
+        Proportional
     }
 
     public class FlowListView : ListView
@@ -32,8 +28,7 @@ namespace DLToolkit.Forms.Controls
                 propertyChanged: (b, o, n) => ((FlowListView)b).Rebuild());
 
         public static readonly BindableProperty FlowColumnExpandProperty =
-            BindableProperty.Create(nameof(FlowColumnExpand), typeof(FlowColumnExpand), typeof(FlowListView), FlowColumnExpand.None,
-                propertyChanged: (b, o, n) => ((FlowListView)b).Rebuild());
+            BindableProperty.Create(nameof(FlowColumnExpand), typeof(FlowColumnExpand), typeof(FlowListView), FlowColumnExpand.Proportional);
 
         public static readonly BindableProperty FlowColumnMinWidthProperty =
             BindableProperty.Create(nameof(FlowColumnMinWidth), typeof(double), typeof(FlowListView), 50d,
@@ -74,9 +69,6 @@ namespace DLToolkit.Forms.Controls
             get => (double)GetValue(FlowColumnMinWidthProperty);
             set => SetValue(FlowColumnMinWidthProperty, value);
         }
-
-        /// <summary>Columns of the current layout.</summary>
-        public int FlowColumnCount => Math.Max(1, _columns);
 
         protected override void OnSizeAllocated(double width, double height)
         {
@@ -161,14 +153,9 @@ namespace DLToolkit.Forms.Controls
                 var grid = new Grid { ColumnSpacing = 0, RowSpacing = 0 };
                 if (BindingContext is IList items)
                 {
-                    // Proportional (and the other expand modes) spread a short row over the full width;
-                    // None keeps every item at the width of one column.
-                    var columns = _list.FlowColumnExpand == FlowColumnExpand.None ? _list.FlowColumnCount : items.Count;
-                    for (var i = 0; i < columns; i++)
-                        grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
-
                     for (var i = 0; i < items.Count; i++)
                     {
+                        grid.ColumnDefinitions.Add(new ColumnDefinition { Width = GridLength.Star });
                         var view = _list.CreateColumnView(items[i]);
                         Grid.SetColumn(view, i);
                         grid.Children.Add(view);

@@ -1,6 +1,6 @@
 // Stand-in for a phone running Xamarin.Forms (the device and its renderers), plain, no drawing:
 // one main thread that runs the queued work, page Appearing/Disappearing as a phone's renderers send
-// them, alerts and action sheets written out and answered, opened URIs recorded, and a shake sensor.
+// them, opened URIs recorded, and a shake sensor.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
@@ -13,28 +13,15 @@ namespace Forms.Platform
 {
     public static class PhoneDevice
     {
-        private const string AlertSignal = "Xamarin.SendAlert";
-        private const string ActionSheetSignal = "Xamarin.SendActionSheet";
-
-        private static readonly object _alertSubscriber = new object();
         private static PhoneSynchronizationContext _context;
+        // The synchronization context that was current on the main thread before Init.
+        private static SynchronizationContext _previousContext;
         private static List<Page> _visible = new List<Page>();
         private static bool _updating;
 
         public static List<Uri> OpenedUris { get; } = new List<Uri>();
 
-        // Each alert as "title|message|accept|cancel"; each action sheet as "title|buttons|destruction|cancel".
-        public static List<string> Alerts { get; } = new List<string>();
-
         public static List<Exception> Errors { get; } = new List<Exception>();
-
-        // Answers a page alert (title, message); without it every alert is answered as by Cancel.
-        public static Func<string, string, bool> AlertAnswer { get; set; }
-
-        public static bool QuitRequested { get; internal set; }
-
-        // The synchronization context that was current on the main thread before Init.
-        public static SynchronizationContext PreviousContext { get; private set; }
 
         public static event Action Shaken;
 
@@ -43,15 +30,12 @@ namespace Forms.Platform
             MainQueue.Reset();
             MainQueue.MainThread = Thread.CurrentThread;
             if (!(SynchronizationContext.Current is PhoneSynchronizationContext))
-                PreviousContext = SynchronizationContext.Current;
+                _previousContext = SynchronizationContext.Current;
             _context = new PhoneSynchronizationContext(MainQueue.Generation);
             SynchronizationContext.SetSynchronizationContext(_context);
 
             OpenedUris.Clear();
-            Alerts.Clear();
             Errors.Clear();
-            AlertAnswer = null;
-            QuitRequested = false;
             Shaken = null;
             _visible = new List<Page>();
 
@@ -60,11 +44,6 @@ namespace Forms.Platform
             Device.SetIdiom(TargetIdiom.Phone);
             Device.SetFlags(new string[0]);
             DependencyService.Register<ISystemResourcesProvider, PhoneSystemResources>();
-
-            MessagingCenter.Unsubscribe<Page, AlertArguments>(_alertSubscriber, AlertSignal);
-            MessagingCenter.Unsubscribe<Page, ActionSheetArguments>(_alertSubscriber, ActionSheetSignal);
-            MessagingCenter.Subscribe<Page, AlertArguments>(_alertSubscriber, AlertSignal, OnAlert);
-            MessagingCenter.Subscribe<Page, ActionSheetArguments>(_alertSubscriber, ActionSheetSignal, OnActionSheet);
         }
 
         // Puts back the synchronization context that was there before Init.
@@ -74,7 +53,7 @@ namespace Forms.Platform
             Shaken = null;
             _visible = new List<Page>();
             if (SynchronizationContext.Current is PhoneSynchronizationContext)
-                SynchronizationContext.SetSynchronizationContext(PreviousContext);
+                SynchronizationContext.SetSynchronizationContext(_previousContext);
         }
 
         public static void Shake()
@@ -134,7 +113,7 @@ namespace Forms.Platform
 
         // What a phone's renderers do for page life: pages that became hidden get Disappearing,
         // pages that became visible get Appearing (containers before their children).
-        public static void UpdateScreen()
+        private static void UpdateScreen()
         {
             if (_updating)
                 return;
@@ -144,7 +123,7 @@ namespace Forms.Platform
             {
                 for (var round = 0; round < 20; round++)
                 {
-                    var now = VisiblePages(Application.Current, true);
+                    var now = VisiblePages(Application.Current);
                     var hidden = _visible.Where(p => !now.Contains(p)).Reverse().ToList();
                     var shown = now.Where(p => !_visible.Contains(p)).ToList();
                     if (hidden.Count == 0 && shown.Count == 0)
@@ -165,12 +144,6 @@ namespace Forms.Platform
             {
                 _updating = false;
             }
-        }
-
-        // The pages on screen, containers before their children: the top modal page, else the main page.
-        public static List<Page> VisiblePages(Application app)
-        {
-            return VisiblePages(app, false);
         }
 
         internal static Page ScreenRoot(Application app)
@@ -215,10 +188,11 @@ namespace Forms.Platform
             }
         }
 
-        private static List<Page> VisiblePages(Application app, bool fixTabs)
+        // The pages on screen, containers before their children: the top modal page, else the main page.
+        private static List<Page> VisiblePages(Application app)
         {
             var pages = new List<Page>();
-            Walk(ScreenRoot(app), 0, fixTabs, (page, depth) =>
+            Walk(ScreenRoot(app), 0, true, (page, depth) =>
             {
                 if (!pages.Contains(page))
                     pages.Add(page);
@@ -265,22 +239,6 @@ namespace Forms.Platform
 
             MainQueue.MainThread = Thread.CurrentThread;
             SynchronizationContext.SetSynchronizationContext(_context);
-        }
-
-        private static void OnAlert(Page page, AlertArguments args)
-        {
-            Alerts.Add(args.Title + "|" + args.Message + "|" + args.Accept + "|" + args.Cancel);
-            Console.WriteLine("[alert] " + args.Title + ": " + args.Message);
-            var answer = args.Accept != null && AlertAnswer != null && AlertAnswer(args.Title, args.Message);
-            args.SetResult(answer);
-        }
-
-        private static void OnActionSheet(Page page, ActionSheetArguments args)
-        {
-            var buttons = string.Join(", ", args.Buttons ?? Enumerable.Empty<string>());
-            Alerts.Add(args.Title + "|" + buttons + "|" + args.Destruction + "|" + args.Cancel);
-            Console.WriteLine("[action sheet] " + args.Title + ": " + buttons);
-            args.SetResult(args.Cancel);
         }
     }
 }

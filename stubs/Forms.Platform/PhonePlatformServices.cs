@@ -129,7 +129,7 @@ namespace Forms.Platform
 
         public void QuitApplication()
         {
-            PhoneDevice.QuitRequested = true;
+            throw new NotSupportedException("The app never asks the phone stand-in to quit.");
         }
 
         public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint)

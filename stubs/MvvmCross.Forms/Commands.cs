@@ -11,7 +11,7 @@ namespace MvvmCross.Core.ViewModels
 	{
 		public event EventHandler CanExecuteChanged;
 
-		public void RaiseCanExecuteChanged()
+		protected void RaiseCanExecuteChanged()
 		{
 			CanExecuteChanged?.Invoke(this, EventArgs.Empty);
 		}
@@ -42,8 +42,6 @@ namespace MvvmCross.Core.ViewModels
 			_execute = execute ?? throw new ArgumentNullException(nameof(execute));
 		}
 
-		public bool CanExecute() => true;
-
 		public bool CanExecute(object parameter) => true;
 
 		public void Execute() => _execute();
@@ -60,8 +58,6 @@ namespace MvvmCross.Core.ViewModels
 			_execute = execute ?? throw new ArgumentNullException(nameof(execute));
 		}
 
-		public bool CanExecute(T parameter) => true;
-
 		bool ICommand.CanExecute(object parameter) => true;
 
 		public void Execute(T parameter) => _execute(parameter);
@@ -77,7 +73,7 @@ namespace MvvmCross.Core.ViewModels
 		private readonly object _lock = new object();
 		private bool _isRunning;
 
-		public bool IsRunning
+		protected bool IsRunning
 		{
 			get
 			{
@@ -120,16 +116,12 @@ namespace MvvmCross.Core.ViewModels
 			_execute = execute ?? throw new ArgumentNullException(nameof(execute));
 		}
 
-		public bool CanExecute() => !IsRunning;
-
 		public bool CanExecute(object parameter) => !IsRunning;
-
-		public Task ExecuteAsync() => RunAsync(_execute);
 
 		/// <summary>
 		/// Fire and forget: an exception surfaces on the synchronization context (async void).
 		/// </summary>
-		public async void Execute() => await ExecuteAsync();
+		public async void Execute() => await RunAsync(_execute);
 
 		public void Execute(object parameter) => Execute();
 	}
@@ -143,16 +135,12 @@ namespace MvvmCross.Core.ViewModels
 			_execute = execute ?? throw new ArgumentNullException(nameof(execute));
 		}
 
-		public bool CanExecute(T parameter) => !IsRunning;
-
 		bool ICommand.CanExecute(object parameter) => !IsRunning;
-
-		public Task ExecuteAsync(T parameter) => RunAsync(() => _execute(parameter));
 
 		/// <summary>
 		/// Fire and forget: an exception surfaces on the synchronization context (async void).
 		/// </summary>
-		public async void Execute(T parameter) => await ExecuteAsync(parameter);
+		public async void Execute(T parameter) => await RunAsync(() => _execute(parameter));
 
 		void ICommand.Execute(object parameter) => Execute(ConvertParameter<T>(parameter));
 	}

@@ -33,19 +33,9 @@ namespace MvvmCross.Platform
 			_container.RegisterLazySingleton(typeof(TInterface), () => factory());
 		}
 
-		public static void RegisterSingleton(Type interfaceType, object instance)
-		{
-			_container.RegisterSingleton(interfaceType, instance);
-		}
-
 		public static void RegisterType<TInterface, TType>() where TInterface : class where TType : class, TInterface
 		{
 			_container.RegisterType(typeof(TInterface), typeof(TType));
-		}
-
-		public static void RegisterType(Type interfaceType, Type implementationType)
-		{
-			_container.RegisterType(interfaceType, implementationType);
 		}
 
 		public static void ConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface
@@ -53,35 +43,9 @@ namespace MvvmCross.Platform
 			_container.RegisterSingleton(typeof(TInterface), _container.Construct(typeof(TType)));
 		}
 
-		public static void LazyConstructAndRegisterSingleton<TInterface, TType>() where TInterface : class where TType : class, TInterface
-		{
-			var container = _container;
-			container.RegisterLazySingleton(typeof(TInterface), () => container.Construct(typeof(TType)));
-		}
-
 		public static TService Resolve<TService>() where TService : class
 		{
 			return (TService)_container.Resolve(typeof(TService));
-		}
-
-		public static object Resolve(Type serviceType)
-		{
-			return _container.Resolve(serviceType);
-		}
-
-		public static bool CanResolve<TService>() where TService : class
-		{
-			return _container.CanResolve(typeof(TService));
-		}
-
-		public static bool CanResolve(Type serviceType)
-		{
-			return _container.CanResolve(serviceType);
-		}
-
-		public static T IocConstruct<T>() where T : class
-		{
-			return (T)_container.Construct(typeof(T));
 		}
 
 		public static object IocConstruct(Type type)
@@ -101,41 +65,9 @@ namespace MvvmCross.Platform.IoC
 	}
 
 	/// <summary>
-	/// One entry of the container: how to get an object for a registered type.
-	/// </summary>
-	internal abstract class MvxResolver
-	{
-		public abstract object Get();
-	}
-
-	internal class MvxInstanceResolver : MvxResolver
-	{
-		private readonly object _instance;
-
-		public MvxInstanceResolver(object instance)
-		{
-			_instance = instance;
-		}
-
-		public override object Get() => _instance;
-	}
-
-	internal class MvxTypeResolver : MvxResolver
-	{
-		private readonly Func<object> _create;
-
-		public MvxTypeResolver(Func<object> create)
-		{
-			_create = create;
-		}
-
-		public override object Get() => _create();
-	}
-
-	/// <summary>
 	/// Built once on first use; a failed build is not kept, the next resolve tries again.
 	/// </summary>
-	internal class MvxLazyResolver : MvxResolver
+	internal class MvxLazyResolver
 	{
 		private readonly object _lock = new object();
 		private readonly Func<object> _create;
@@ -148,7 +80,7 @@ namespace MvvmCross.Platform.IoC
 			_create = create;
 		}
 
-		public override object Get()
+		public object Get()
 		{
 			lock (_lock)
 			{
@@ -174,31 +106,32 @@ namespace MvvmCross.Platform.IoC
 	internal class MvxIoCContainer
 	{
 		private readonly object _lock = new object();
-		private readonly Dictionary<Type, MvxResolver> _resolvers = new Dictionary<Type, MvxResolver>();
+		// How to get the object for each registered type.
+		private readonly Dictionary<Type, Func<object>> _resolvers = new Dictionary<Type, Func<object>>();
 
 		public void RegisterSingleton(Type serviceType, object instance)
 		{
 			if (instance == null)
 				throw new ArgumentNullException(nameof(instance), $"Null singleton registered for {serviceType.FullName}");
-			Set(serviceType, new MvxInstanceResolver(instance));
+			Set(serviceType, () => instance);
 		}
 
 		public void RegisterLazySingleton(Type serviceType, Func<object> create)
 		{
-			Set(serviceType, new MvxLazyResolver(create));
+			Set(serviceType, new MvxLazyResolver(create).Get);
 		}
 
-		internal void Set(Type serviceType, MvxResolver resolver)
+		public void RegisterType(Type serviceType, Type implementationType)
+		{
+			Set(serviceType, () => Construct(implementationType));
+		}
+
+		internal void Set(Type serviceType, Func<object> resolver)
 		{
 			lock (_lock)
 			{
 				_resolvers[serviceType] = resolver;
 			}
-		}
-
-		public void RegisterType(Type serviceType, Type implementationType)
-		{
-			Set(serviceType, new MvxTypeResolver(() => Construct(implementationType)));
 		}
 
 		public bool CanResolve(Type serviceType)
@@ -211,13 +144,13 @@ namespace MvvmCross.Platform.IoC
 
 		public object Resolve(Type serviceType)
 		{
-			MvxResolver resolver;
+			Func<object> resolver;
 			lock (_lock)
 			{
 				if (!_resolvers.TryGetValue(serviceType, out resolver))
 					throw new MvxIoCResolveException($"Failed to resolve type {serviceType.FullName}: nothing is registered for it");
 			}
-			return resolver.Get();
+			return resolver();
 		}
 
 		/// <summary>
@@ -322,7 +255,7 @@ namespace MvvmCross.Platform.IoC
 			foreach (var pair in pairs)
 			{
 				var implementationType = pair.ImplementationType;
-				var resolver = new MvxLazyResolver(() => container.Construct(implementationType));
+				Func<object> resolver = new MvxLazyResolver(() => container.Construct(implementationType)).Get;
 				foreach (var interfaceType in pair.InterfaceTypes)
 					container.Set(interfaceType, resolver);
 			}

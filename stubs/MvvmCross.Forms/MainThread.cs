@@ -1,11 +1,11 @@
-// Stand-in for MvvmCross 5 (not served by any registry here): main-thread checks shared by the
+// Stand-in for MvvmCross 5 (not served by any registry here): the main-thread check shared by the
 // messenger and the navigation service, built on the Forms Device services of the platform.
 using System;
 using Xamarin.Forms;
 
 namespace MvvmCross.Core
 {
-	public static class MvxMainThread
+	internal static class MvxMainThread
 	{
 		/// <summary>
 		/// True when the caller is not on the main thread. Without platform services (Forms not
@@ -24,17 +24,6 @@ namespace MvvmCross.Core
 					return false;
 				}
 			}
-		}
-
-		/// <summary>
-		/// Runs the action inline on the main thread, else posts it there.
-		/// </summary>
-		public static void Run(Action action)
-		{
-			if (IsInvokeRequired)
-				Device.BeginInvokeOnMainThread(action);
-			else
-				action();
 		}
 	}
 }

@@ -2,7 +2,6 @@
 // with weak and strong subscriptions, main-thread delivery and unsubscribe by token.
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
 using MvvmCross.Core;
@@ -11,12 +10,10 @@ namespace MvvmCross.Plugins.Messenger
 {
 	public abstract class MvxMessage
 	{
+		// Messages pass their sender; nothing reads it, so it is not kept.
 		protected MvxMessage(object sender)
 		{
-			Sender = sender;
 		}
-
-		public object Sender { get; }
 	}
 
 	public enum MvxReference
@@ -26,38 +23,29 @@ namespace MvvmCross.Plugins.Messenger
 	}
 
 	/// <summary>
-	/// Returned by Subscribe. Disposing it unsubscribes; dropping it does not. While it is held it
-	/// also keeps the delivery action alive, so a weak subscription lives as long as its target or
-	/// its token.
+	/// Returned by Subscribe and given back to Unsubscribe; dropping it does not unsubscribe. While it
+	/// is held it also keeps the delivery action alive, so a weak subscription lives as long as its
+	/// target or its token.
 	/// </summary>
-	public sealed class MvxSubscriptionToken : IDisposable
+	public sealed class MvxSubscriptionToken
 	{
-		private Action _unsubscribe;
 		private readonly object _keepAlive;
 
-		internal MvxSubscriptionToken(Guid id, Action unsubscribe, object keepAlive)
+		internal MvxSubscriptionToken(Guid id, object keepAlive)
 		{
 			Id = id;
-			_unsubscribe = unsubscribe;
 			_keepAlive = keepAlive;
 		}
 
-		public Guid Id { get; }
-
-		public void Dispose()
-		{
-			var unsubscribe = _unsubscribe;
-			_unsubscribe = null;
-			unsubscribe?.Invoke();
-		}
+		internal Guid Id { get; }
 	}
 
 	public interface IMvxMessenger
 	{
-		MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak, string tag = null)
+		MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak)
 			where TMessage : MvxMessage;
 
-		MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak, string tag = null)
+		MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak)
 			where TMessage : MvxMessage;
 
 		void Unsubscribe<TMessage>(MvxSubscriptionToken subscriptionToken) where TMessage : MvxMessage;
@@ -72,8 +60,6 @@ namespace MvvmCross.Plugins.Messenger
 			public Guid Id { get; } = Guid.NewGuid();
 
 			public bool OnMainThread { get; set; }
-
-			public string Tag { get; set; }
 
 			public abstract bool IsAlive { get; }
 
@@ -123,32 +109,32 @@ namespace MvvmCross.Plugins.Messenger
 		private readonly object _lock = new object();
 		private readonly Dictionary<Type, List<Subscription>> _subscriptions = new Dictionary<Type, List<Subscription>>();
 
-		public MvxMessengerHub()
-		{
-		}
-
-		public MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak, string tag = null)
+		public MvxSubscriptionToken Subscribe<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak)
 			where TMessage : MvxMessage
 		{
-			return Add(deliveryAction, reference, tag, false);
+			return Add(deliveryAction, reference, false);
 		}
 
-		public MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak, string tag = null)
+		public MvxSubscriptionToken SubscribeOnMainThread<TMessage>(Action<TMessage> deliveryAction, MvxReference reference = MvxReference.Weak)
 			where TMessage : MvxMessage
 		{
-			return Add(deliveryAction, reference, tag, true);
+			return Add(deliveryAction, reference, true);
 		}
 
 		public void Unsubscribe<TMessage>(MvxSubscriptionToken subscriptionToken) where TMessage : MvxMessage
 		{
 			if (subscriptionToken == null)
 				return;
-			Remove(subscriptionToken.Id);
+			lock (_lock)
+			{
+				if (_subscriptions.TryGetValue(typeof(TMessage), out var list))
+					list.RemoveAll(s => s.Id == subscriptionToken.Id);
+			}
 		}
 
 		/// <summary>
-		/// Delivers to the subscribers of the message's type and of its base message types. Every
-		/// subscriber gets the message even if an earlier one throws; the failure is rethrown after.
+		/// Delivers to the subscribers of the message's type. Every subscriber gets the message even
+		/// if an earlier one throws; the failure is rethrown after.
 		/// </summary>
 		public void Publish<TMessage>(TMessage message) where TMessage : MvxMessage
 		{
@@ -158,10 +144,8 @@ namespace MvvmCross.Plugins.Messenger
 			var deliveries = new List<(Subscription Subscription, Action<MvxMessage> Action)>();
 			lock (_lock)
 			{
-				for (var type = message.GetType(); type != null && typeof(MvxMessage).IsAssignableFrom(type); type = type.BaseType)
+				if (_subscriptions.TryGetValue(typeof(TMessage), out var list))
 				{
-					if (!_subscriptions.TryGetValue(type, out var list))
-						continue;
 					list.RemoveAll(s => !s.IsAlive);
 					foreach (var subscription in list)
 					{
@@ -197,7 +181,7 @@ namespace MvvmCross.Plugins.Messenger
 				throw new AggregateException(errors);
 		}
 
-		private MvxSubscriptionToken Add<TMessage>(Action<TMessage> deliveryAction, MvxReference reference, string tag, bool onMainThread)
+		private MvxSubscriptionToken Add<TMessage>(Action<TMessage> deliveryAction, MvxReference reference, bool onMainThread)
 			where TMessage : MvxMessage
 		{
 			if (deliveryAction == null)
@@ -209,7 +193,6 @@ namespace MvvmCross.Plugins.Messenger
 			else
 				subscription = new WeakSubscription<TMessage>(deliveryAction);
 			subscription.OnMainThread = onMainThread;
-			subscription.Tag = tag;
 
 			lock (_lock)
 			{
@@ -221,17 +204,7 @@ namespace MvvmCross.Plugins.Messenger
 				list.Add(subscription);
 			}
 
-			var id = subscription.Id;
-			return new MvxSubscriptionToken(id, () => Remove(id), deliveryAction);
-		}
-
-		private void Remove(Guid id)
-		{
-			lock (_lock)
-			{
-				foreach (var list in _subscriptions.Values)
-					list.RemoveAll(s => s.Id == id);
-			}
+			return new MvxSubscriptionToken(subscription.Id, deliveryAction);
 		}
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for the MvvmCross 5 navigation service (not served by any registry here): builds view
-// models by injection, prepares and initialises them, and hands them to the Forms page presenter.
+// models by injection, prepares them, and hands them to the Forms page presenter.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -69,19 +69,16 @@ namespace MvvmCross.Core.Navigation
 			try
 			{
 				IMvxViewModel viewModel;
-				Task initialize;
 				try
 				{
 					viewModel = (IMvxViewModel)Mvx.IocConstruct(viewModelType);
 					prepare?.Invoke(viewModel);
-					initialize = viewModel.Initialize();
 				}
 				finally
 				{
 					_deferred = outer;
 				}
 
-				await initialize;
 				await _presenter.Show(viewModel);
 				return true;
 			}

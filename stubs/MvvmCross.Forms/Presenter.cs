@@ -2,7 +2,6 @@
 // page for a view model by name, builds it and places it in the Forms page tree by its attribute.
 // Pages are not rendered here; Appearing/Disappearing come from the platform stand-in.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
@@ -15,20 +14,8 @@ namespace MvvmCross.Forms.Presenters
 {
 	public class MvxFormsPagePresenter
 	{
-		private readonly object _lock = new object();
-		private readonly Dictionary<Type, Type> _pageTypes = new Dictionary<Type, Type>();
-		private WeakReference<TabbedPage> _lastTabbedPage;
 		// Forms takes a master-detail page as MainPage only once both sides are set.
 		private MasterDetailPage _pendingRoot;
-
-		public MvxFormsPagePresenter()
-		{
-		}
-
-		public MvxFormsPagePresenter(Application application)
-		{
-			Application = application;
-		}
 
 		/// <summary>
 		/// The application whose MainPage is presented into; Application.Current when not set.
@@ -38,17 +25,58 @@ namespace MvvmCross.Forms.Presenters
 		private Application App => Application ?? Application.Current
 			?? throw new InvalidOperationException("No Forms application to present pages in");
 
+		public async Task Show(IMvxViewModel viewModel)
+		{
+			var page = (Page)Activator.CreateInstance(GetPageType(viewModel.GetType()));
+			((IMvxPage)page).ViewModel = viewModel;
+
+			var attribute = page.GetType().GetCustomAttribute<MvxPagePresentationAttribute>(true);
+			switch (attribute)
+			{
+				case MvxMasterDetailPagePresentationAttribute masterDetail when masterDetail.Position == MasterDetailPosition.Master:
+					ShowMaster(page, masterDetail.WrapInNavigationPage);
+					break;
+				case MvxMasterDetailPagePresentationAttribute masterDetail:
+					await ShowDetail(page, masterDetail.WrapInNavigationPage, masterDetail.NoHistory);
+					break;
+				case MvxTabbedPagePresentationAttribute tab:
+					ShowTab(page, tab.WrapInNavigationPage);
+					break;
+				case MvxModalPresentationAttribute modal:
+					await ShowModal(page, modal.WrapInNavigationPage);
+					break;
+				default:
+					throw new InvalidOperationException($"{page.GetType().Name} has no presentation attribute");
+			}
+		}
+
+		/// <summary>
+		/// Closes the view model's page if it is a modal (the only pages the app closes).
+		/// </summary>
+		public async Task<bool> Close(IMvxViewModel viewModel)
+		{
+			var mainPage = App.MainPage;
+			if (mainPage == null)
+				return false;
+
+			var modals = mainPage.Navigation.ModalStack;
+			for (int i = modals.Count - 1; i >= 0; i--)
+			{
+				if (!Shows(modals[i], viewModel))
+					continue;
+				while (mainPage.Navigation.ModalStack.Count > i)
+					await mainPage.Navigation.PopModalAsync();
+				return true;
+			}
+
+			return false;
+		}
+
 		/// <summary>
 		/// XxxViewModel is shown by the page type XxxPage from the view model's assembly.
 		/// </summary>
-		public Type GetPageType(Type viewModelType)
+		private static Type GetPageType(Type viewModelType)
 		{
-			lock (_lock)
-			{
-				if (_pageTypes.TryGetValue(viewModelType, out var cached))
-					return cached;
-			}
-
 			var name = viewModelType.Name;
 			if (name.EndsWith("ViewModel", StringComparison.Ordinal))
 				name = name.Substring(0, name.Length - "ViewModel".Length);
@@ -64,87 +92,8 @@ namespace MvvmCross.Forms.Presenters
 				types = e.Types.Where(t => t != null).ToArray();
 			}
 
-			var pageType = types.FirstOrDefault(t => t.Name == name && typeof(Page).IsAssignableFrom(t) && !t.IsAbstract)
+			return types.FirstOrDefault(t => t.Name == name && typeof(Page).IsAssignableFrom(t) && !t.IsAbstract)
 				?? throw new InvalidOperationException($"No page {name} found for {viewModelType.FullName}");
-
-			lock (_lock)
-				_pageTypes[viewModelType] = pageType;
-			return pageType;
-		}
-
-		public async Task Show(IMvxViewModel viewModel)
-		{
-			var page = (Page)Activator.CreateInstance(GetPageType(viewModel.GetType()));
-			if (page is IMvxPage mvxPage)
-				mvxPage.ViewModel = viewModel;
-			else
-				page.BindingContext = viewModel;
-			viewModel.ViewCreated();
-
-			if (page is TabbedPage tabbedPage)
-				_lastTabbedPage = new WeakReference<TabbedPage>(tabbedPage);
-
-			var attribute = page.GetType().GetCustomAttribute<MvxPagePresentationAttribute>(true);
-			switch (attribute)
-			{
-				case MvxMasterDetailPagePresentationAttribute masterDetail when masterDetail.Position == MasterDetailPosition.Master:
-					ShowMaster(page, masterDetail.WrapInNavigationPage);
-					break;
-				case MvxMasterDetailPagePresentationAttribute masterDetail:
-					await ShowDetail(page, masterDetail.WrapInNavigationPage, masterDetail.NoHistory);
-					break;
-				case MvxTabbedPagePresentationAttribute tab when tab.Position == TabbedPosition.Tab:
-					ShowTab(page, tab.WrapInNavigationPage);
-					break;
-				case MvxTabbedPagePresentationAttribute tab:
-					await ShowDetail(page, tab.WrapInNavigationPage, true);
-					break;
-				case MvxModalPresentationAttribute modal:
-					await ShowModal(page, modal.WrapInNavigationPage);
-					break;
-				default:
-					if (App.MainPage is MasterDetailPage root && root.Detail is NavigationPage navigation)
-						await navigation.PushAsync(page);
-					else
-						await ShowDetail(page, false, false);
-					break;
-			}
-		}
-
-		/// <summary>
-		/// Closes the view model's page if it is a modal or on the detail navigation stack.
-		/// </summary>
-		public async Task<bool> Close(IMvxViewModel viewModel)
-		{
-			var app = App;
-			var mainPage = app.MainPage;
-			if (mainPage == null)
-				return false;
-
-			var modals = mainPage.Navigation.ModalStack;
-			for (int i = modals.Count - 1; i >= 0; i--)
-			{
-				if (!Contains(modals[i], viewModel))
-					continue;
-				while (mainPage.Navigation.ModalStack.Count > i)
-					await mainPage.Navigation.PopModalAsync();
-				return true;
-			}
-
-			if (mainPage is MasterDetailPage root && root.Detail is NavigationPage navigation)
-			{
-				var stack = navigation.Navigation.NavigationStack;
-				var page = stack.FirstOrDefault(p => HasViewModel(p, viewModel));
-				if (page == null || stack.Count < 2)
-					return false;
-				if (page == navigation.CurrentPage)
-					await navigation.PopAsync();
-				else
-					navigation.Navigation.RemovePage(page);
-				return true;
-			}
-
-			return false;
 		}
 
 		private void ShowMaster(Page page, bool wrap)
@@ -198,8 +147,7 @@ namespace MvvmCross.Forms.Presenters
 		}
 
 		/// <summary>
-		/// The top modal, else the detail of the root, looked through navigation pages; else the
-		/// last tabbed page this presenter built.
+		/// The top modal, else the detail of the root, looked through navigation pages.
 		/// </summary>
 		private TabbedPage FindCurrentTabbedPage()
 		{
@@ -214,12 +162,7 @@ namespace MvvmCross.Forms.Presenters
 				current = masterDetail.Detail;
 			if (current is NavigationPage navigation)
 				current = navigation.CurrentPage;
-			if (current is TabbedPage tabbedPage)
-				return tabbedPage;
-
-			TabbedPage last = null;
-			_lastTabbedPage?.TryGetTarget(out last);
-			return last;
+			return current as TabbedPage;
 		}
 
 		private static NavigationPage Wrap(Page page)
@@ -227,27 +170,11 @@ namespace MvvmCross.Forms.Presenters
 			return new NavigationPage(page) { Title = page.Title, IconImageSource = page.IconImageSource };
 		}
 
-		private static bool HasViewModel(Page page, IMvxViewModel viewModel)
+		private static bool Shows(Page page, IMvxViewModel viewModel)
 		{
-			return page is IMvxPage mvxPage ? ReferenceEquals(mvxPage.ViewModel, viewModel) : ReferenceEquals(page.BindingContext, viewModel);
-		}
-
-		private static bool Contains(Page page, IMvxViewModel viewModel)
-		{
-			if (HasViewModel(page, viewModel))
-				return true;
-			switch (page)
-			{
-				case NavigationPage navigation:
-					return navigation.Navigation.NavigationStack.Any(p => Contains(p, viewModel));
-				case MasterDetailPage masterDetail:
-					return (masterDetail.Master != null && Contains(masterDetail.Master, viewModel))
-						|| (masterDetail.Detail != null && Contains(masterDetail.Detail, viewModel));
-				case TabbedPage tabbed:
-					return tabbed.Children.Any(p => Contains(p, viewModel));
-				default:
-					return false;
-			}
+			if (page is NavigationPage navigation)
+				page = navigation.RootPage;
+			return page is IMvxPage mvxPage && ReferenceEquals(mvxPage.ViewModel, viewModel);
 		}
 	}
 }

@@ -22,11 +22,7 @@ namespace MvvmCross.Forms.Platform
 			_createFormsApplication = createFormsApplication ?? throw new ArgumentNullException(nameof(createFormsApplication));
 		}
 
-		public MvxApplication CoreApp { get; private set; }
-
 		public Application FormsApplication { get; private set; }
-
-		public MvxFormsPagePresenter Presenter { get; private set; }
 
 		/// <summary>
 		/// The platform registers its own services here, before the core app initialises.
@@ -38,19 +34,18 @@ namespace MvvmCross.Forms.Platform
 		public void Initialize()
 		{
 			Mvx.ResetContainer();
-			Presenter = new MvxFormsPagePresenter();
+			var presenter = new MvxFormsPagePresenter();
 			Mvx.RegisterSingleton<IMvxMessenger>(new MvxMessengerHub());
-			Mvx.RegisterSingleton<IMvxNavigationService>(new MvxNavigationService(Presenter));
+			Mvx.RegisterSingleton<IMvxNavigationService>(new MvxNavigationService(presenter));
 
 			InitializePlatformServices();
 
-			CoreApp = _createApp();
-			CoreApp.Initialize();
+			_createApp().Initialize();
 
 			FormsApplication = _createFormsApplication();
 			if (Application.Current != FormsApplication)
 				Application.Current = FormsApplication;
-			Presenter.Application = FormsApplication;
+			presenter.Application = FormsApplication;
 		}
 
 		public void RunAppStart()

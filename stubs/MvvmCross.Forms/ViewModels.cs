@@ -13,19 +13,11 @@ namespace MvvmCross.Core.ViewModels
 {
 	public interface IMvxViewModel : INotifyPropertyChanged
 	{
-		void ViewCreated();
-
 		void ViewAppearing();
 
 		void ViewAppeared();
 
-		void ViewDisappearing();
-
 		void ViewDisappeared();
-
-		void ViewDestroy();
-
-		Task Initialize();
 	}
 
 	public interface IMvxViewModel<TParameter> : IMvxViewModel
@@ -33,7 +25,7 @@ namespace MvvmCross.Core.ViewModels
 		void Prepare(TParameter parameter);
 	}
 
-	public abstract class MvxNotifyPropertyChanged : INotifyPropertyChanged
+	public abstract class MvxViewModel : IMvxViewModel
 	{
 		public event PropertyChangedEventHandler PropertyChanged;
 
@@ -60,23 +52,6 @@ namespace MvvmCross.Core.ViewModels
 			return true;
 		}
 
-		private static string GetPropertyName<T>(Expression<Func<T>> property)
-		{
-			var body = property.Body;
-			if (body is UnaryExpression unary)
-				body = unary.Operand;
-			if (body is MemberExpression member)
-				return member.Member.Name;
-			throw new ArgumentException($"Expected a property expression, got {property}", nameof(property));
-		}
-	}
-
-	public abstract class MvxViewModel : MvxNotifyPropertyChanged, IMvxViewModel
-	{
-		public virtual void ViewCreated()
-		{
-		}
-
 		public virtual void ViewAppearing()
 		{
 		}
@@ -85,21 +60,8 @@ namespace MvvmCross.Core.ViewModels
 		{
 		}
 
-		public virtual void ViewDisappearing()
-		{
-		}
-
 		public virtual void ViewDisappeared()
 		{
-		}
-
-		public virtual void ViewDestroy()
-		{
-		}
-
-		public virtual Task Initialize()
-		{
-			return Task.CompletedTask;
 		}
 
 		/// <summary>
@@ -108,6 +70,16 @@ namespace MvvmCross.Core.ViewModels
 		protected Task<bool> Close(IMvxViewModel viewModel)
 		{
 			return Mvx.Resolve<IMvxNavigationService>().Close(viewModel);
+		}
+
+		private static string GetPropertyName<T>(Expression<Func<T>> property)
+		{
+			var body = property.Body;
+			if (body is UnaryExpression unary)
+				body = unary.Operand;
+			if (body is MemberExpression member)
+				return member.Member.Name;
+			throw new ArgumentException($"Expected a property expression, got {property}", nameof(property));
 		}
 	}
 

@@ -9,9 +9,6 @@ namespace MvvmCross.Forms.Platform
 {
 	public class MvxFormsApplication : Application
 	{
-		public MvxFormsApplication()
-		{
-		}
 	}
 }
 
@@ -63,7 +60,6 @@ namespace MvvmCross.Forms.Views
 		protected override void OnDisappearing()
 		{
 			base.OnDisappearing();
-			ViewModel?.ViewDisappearing();
 			ViewModel?.ViewDisappeared();
 		}
 	}
@@ -106,7 +102,6 @@ namespace MvvmCross.Forms.Views
 		protected override void OnDisappearing()
 		{
 			base.OnDisappearing();
-			ViewModel?.ViewDisappearing();
 			ViewModel?.ViewDisappeared();
 		}
 	}
@@ -122,7 +117,6 @@ namespace MvvmCross.Forms.Views.Attributes
 
 	public enum TabbedPosition
 	{
-		Root,
 		Tab
 	}
 
@@ -147,14 +141,14 @@ namespace MvvmCross.Forms.Views.Attributes
 		public bool NoHistory { get; set; }
 	}
 
+	/// <summary>
+	/// The page becomes a tab of the current tabbed page (Tab is the only position the app uses).
+	/// </summary>
 	public class MvxTabbedPagePresentationAttribute : MvxPagePresentationAttribute
 	{
-		public MvxTabbedPagePresentationAttribute(TabbedPosition position = TabbedPosition.Tab)
+		public MvxTabbedPagePresentationAttribute(TabbedPosition position)
 		{
-			Position = position;
 		}
-
-		public TabbedPosition Position { get; set; }
 	}
 
 	public class MvxModalPresentationAttribute : MvxPagePresentationAttribute

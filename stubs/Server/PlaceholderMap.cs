@@ -94,7 +94,7 @@ namespace Server
         /// <summary>
         /// An 8-bit greyscale PNG of one shade.
         /// </summary>
-        public static byte[] CreateBlankPng(int width, int height, byte shade)
+        private static byte[] CreateBlankPng(int width, int height, byte shade)
         {
             // Each row is a filter byte (0 = none) followed by one byte a pixel.
             var raw = new byte[(width + 1) * height];

@@ -6,7 +6,7 @@ namespace Acr.UserDialogs
 {
     public class ActionSheetOption
     {
-        public ActionSheetOption(string text, Action action = null)
+        public ActionSheetOption(string text, Action action)
         {
             Text = text;
             Action = action;
@@ -21,27 +21,26 @@ namespace Acr.UserDialogs
     {
         public string Title { get; set; }
 
-        public string Message { get; set; }
-
         public IList<ActionSheetOption> Options { get; } = new List<ActionSheetOption>();
 
-        public ActionSheetOption Cancel { get; set; }
+        /// <summary>The text of the cancel button; pressing it does nothing.</summary>
+        public string Cancel { get; set; }
 
         public ActionSheetOption Destructive { get; set; }
 
-        public ActionSheetConfig SetCancel(string text, Action action = null)
+        public ActionSheetConfig SetCancel(string text)
         {
-            Cancel = new ActionSheetOption(text, action);
+            Cancel = text;
             return this;
         }
 
-        public ActionSheetConfig SetDestructive(string text, Action action = null)
+        public ActionSheetConfig SetDestructive(string text, Action action)
         {
             Destructive = new ActionSheetOption(text, action);
             return this;
         }
 
-        public ActionSheetConfig Add(string text, Action action = null)
+        public ActionSheetConfig Add(string text, Action action)
         {
             Options.Add(new ActionSheetOption(text, action));
             return this;

@@ -33,17 +33,16 @@ namespace Acr.UserDialogs
     public class ProgressDialog : IProgressDialog
     {
         private readonly object _lock = new object();
+        private readonly ProgressDialogConfig _config;
         private int _percentComplete;
 
         public ProgressDialog(ProgressDialogConfig config)
         {
-            Config = config ?? new ProgressDialogConfig();
-            Title = Config.Title;
-            if (Config.AutoShow)
+            _config = config ?? new ProgressDialogConfig();
+            Title = _config.Title;
+            if (_config.AutoShow)
                 Show();
         }
-
-        public ProgressDialogConfig Config { get; }
 
         public string Title { get; set; }
 
@@ -65,8 +64,8 @@ namespace Acr.UserDialogs
             }
 
             var buttons = new System.Collections.Generic.List<string>();
-            if (Config.OnCancel != null)
-                buttons.Add(Config.CancelText ?? "Cancel");
+            if (_config.OnCancel != null)
+                buttons.Add(_config.CancelText ?? "Cancel");
             UserDialogs.Record(new ShownDialog { Kind = ShownDialog.Progress, Title = Title, Buttons = buttons });
         }
 
@@ -82,7 +81,7 @@ namespace Acr.UserDialogs
         public void Cancel()
         {
             Hide();
-            Config.OnCancel?.Invoke();
+            _config.OnCancel?.Invoke();
         }
     }
 }

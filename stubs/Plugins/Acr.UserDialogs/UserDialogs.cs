@@ -82,15 +82,12 @@ namespace Acr.UserDialogs
 
             var buttons = choices.Select(o => o.Text).ToList();
             if (config.Cancel != null)
-                buttons.Add(config.Cancel.Text);
+                buttons.Add(config.Cancel);
 
-            var answer = Ask(new ShownDialog { Kind = ShownDialog.ActionSheet, Title = config.Title, Message = config.Message, Buttons = buttons });
+            var answer = Ask(new ShownDialog { Kind = ShownDialog.ActionSheet, Title = config.Title, Buttons = buttons });
 
             var chosen = answer == null ? null : choices.FirstOrDefault(o => o.Text == answer);
-            if (chosen != null)
-                chosen.Action?.Invoke();
-            else
-                config.Cancel?.Action?.Invoke();
+            chosen?.Action?.Invoke();
         }
 
         public IProgressDialog Progress(ProgressDialogConfig config)

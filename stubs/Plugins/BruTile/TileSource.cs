@@ -8,54 +8,21 @@ namespace BruTile
     {
         string Name { get; }
 
-        ITileSchema Schema { get; }
-
-        /// <summary>The stored tile image, or null when there is none.</summary>
-        byte[] GetTile(int col, int row, int zoom);
+        TileSchema Schema { get; }
     }
 
-    public interface ITileSchema
+    public class TileSchema
     {
-        /// <summary>Zoom levels present, lowest first.</summary>
-        IReadOnlyList<int> ZoomLevels { get; }
-
-        /// <summary>Map units per pixel for each zoom level, highest resolution (lowest zoom) first.</summary>
-        IReadOnlyList<double> Resolutions { get; }
-
-        Extent Extent { get; }
-
-        string Format { get; }
-    }
-
-    public class TileSchema : ITileSchema
-    {
-        public IReadOnlyList<int> ZoomLevels { get; set; } = new int[0];
-
-        public IReadOnlyList<double> Resolutions { get; set; } = new double[0];
-
-        public Extent Extent { get; set; }
-
-        public string Format { get; set; }
-    }
-
-    public class Extent
-    {
-        public Extent(double minX, double minY, double maxX, double maxY)
+        public TileSchema(IReadOnlyList<int> zoomLevels, IReadOnlyList<double> resolutions)
         {
-            MinX = minX;
-            MinY = minY;
-            MaxX = maxX;
-            MaxY = maxY;
+            ZoomLevels = zoomLevels;
+            Resolutions = resolutions;
         }
 
-        public double MinX { get; }
+        /// <summary>Zoom levels present, lowest first.</summary>
+        public IReadOnlyList<int> ZoomLevels { get; }
 
-        public double MinY { get; }
-
-        public double MaxX { get; }
-
-        public double MaxY { get; }
-
-        public override string ToString() => $"{MinX},{MinY},{MaxX},{MaxY}";
+        /// <summary>Map units per pixel for each zoom level, highest resolution (lowest zoom) first.</summary>
+        public IReadOnlyList<double> Resolutions { get; }
     }
 }

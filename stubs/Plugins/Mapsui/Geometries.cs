@@ -16,9 +16,9 @@ namespace Mapsui.Geometries
             Y = y;
         }
 
-        public double X { get; set; }
+        public double X { get; }
 
-        public double Y { get; set; }
+        public double Y { get; }
 
         public double Distance(Point other)
         {

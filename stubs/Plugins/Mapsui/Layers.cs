@@ -9,27 +9,19 @@ namespace Mapsui.Layers
 {
     public interface ILayer
     {
-        string Name { get; set; }
-
-        bool Enabled { get; set; }
-
-        double MinVisible { get; set; }
-
-        double MaxVisible { get; set; }
+        string Name { get; }
     }
 
     public abstract class BaseLayer : ILayer
     {
         public string Name { get; set; }
 
-        public bool Enabled { get; set; } = true;
-
         public double MinVisible { get; set; }
 
         public double MaxVisible { get; set; } = double.MaxValue;
 
         /// <summary>Whether the layer is drawn at the given resolution.</summary>
-        public bool IsVisibleAt(double resolution) => Enabled && MinVisible <= resolution && resolution <= MaxVisible;
+        public bool IsVisibleAt(double resolution) => MinVisible <= resolution && resolution <= MaxVisible;
 
         public override string ToString() => Name;
     }

@@ -61,9 +61,6 @@ namespace Mapsui
 
         public Color BackColor { get; set; } = Color.White;
 
-        /// <summary>Number of ViewChanged calls (the stand-in draws nothing).</summary>
-        public int ViewChangedCount { get; private set; }
-
         /// <summary>
         /// The resolutions of the first tile layer's schema, coarsest first; null while the map
         /// has no tile layer.
@@ -82,16 +79,16 @@ namespace Mapsui
             Viewport.Center = center;
         }
 
+        /// <summary>Asks for a redraw; the stand-in draws nothing.</summary>
         public void ViewChanged(bool majorChange)
         {
-            ViewChangedCount++;
         }
 
         /// <summary>
         /// Acts as a finger tapping the map at a world position: among the info layers that are on
         /// the map, enabled and visible at the current resolution, the nearest point feature within
         /// TapTolerancePixels (in world units at the current resolution) is reported through Info.
-        /// On equal distance the layer drawn last (on top) wins. With no hit, Feature and Layer are null.
+        /// On equal distance the layer drawn last (on top) wins. With no hit, Feature is null.
         /// </summary>
         public void Tap(Point worldPosition, int numTaps = 1)
         {
@@ -100,7 +97,7 @@ namespace Mapsui
 
             var resolution = Viewport.Resolution;
             var tolerance = resolution > 0 ? TapTolerancePixels * resolution : 1e-6;
-            var info = new MapInfo { WorldPosition = worldPosition };
+            var info = new MapInfo();
             var best = double.MaxValue;
 
             foreach (var layer in Layers.Reverse().OfType<Layer>())
@@ -116,7 +113,6 @@ namespace Mapsui
                     {
                         best = distance;
                         info.Feature = feature;
-                        info.Layer = layer;
                     }
                 }
             }

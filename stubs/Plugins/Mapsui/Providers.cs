@@ -9,9 +9,9 @@ namespace Mapsui.Providers
     public interface IFeature
     {
         /// <summary>A named field; null when the field was never set.</summary>
-        object this[string key] { get; set; }
+        object this[string key] { get; }
 
-        IGeometry Geometry { get; set; }
+        IGeometry Geometry { get; }
     }
 
     public class Feature : IFeature
@@ -25,15 +25,11 @@ namespace Mapsui.Providers
         }
 
         public IGeometry Geometry { get; set; }
-
-        public IEnumerable<string> Fields => _fields.Keys;
     }
 
     public class Features : IEnumerable<IFeature>
     {
         private readonly List<IFeature> _items = new List<IFeature>();
-
-        public int Count => _items.Count;
 
         public void Add(IFeature feature)
         {

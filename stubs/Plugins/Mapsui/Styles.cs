@@ -82,15 +82,5 @@ namespace Mapsui.Styles
                 return _bitmaps.Count - 1;
             }
         }
-
-        public byte[] Get(int id)
-        {
-            lock (_lock)
-            {
-                if (id < 0 || id >= _bitmaps.Count)
-                    throw new KeyNotFoundException($"No bitmap registered with id {id}.");
-                return _bitmaps[id];
-            }
-        }
     }
 }

@@ -9,30 +9,9 @@ namespace Microsoft.AppCenter
 {
     public static class AppCenter
     {
-        private static readonly object Lock = new object();
-        private static readonly List<Type> StartedServices = new List<Type>();
-
-        public static string AppSecret { get; private set; }
-
-        public static bool Configured { get; private set; }
-
-        public static List<Type> Services
-        {
-            get { lock (Lock) return StartedServices.ToList(); }
-        }
-
+        /// <summary>Nothing to set up: nothing is sent, and tracking works without it.</summary>
         public static void Start(string appSecret, params Type[] services)
         {
-            lock (Lock)
-            {
-                AppSecret = appSecret;
-                Configured = true;
-                foreach (var service in services ?? new Type[0])
-                {
-                    if (service != null && !StartedServices.Contains(service))
-                        StartedServices.Add(service);
-                }
-            }
         }
     }
 }
@@ -44,8 +23,6 @@ namespace Microsoft.AppCenter.Analytics
         public string Name { get; set; }
 
         public IDictionary<string, string> Properties { get; set; }
-
-        public DateTime Time { get; set; }
     }
 
     public class Analytics
@@ -63,13 +40,7 @@ namespace Microsoft.AppCenter.Analytics
         {
             var copy = properties == null ? null : new Dictionary<string, string>(properties);
             lock (Lock)
-                EventList.Add(new TrackedEvent { Name = name, Properties = copy, Time = DateTime.UtcNow });
-        }
-
-        public static void Reset()
-        {
-            lock (Lock)
-                EventList.Clear();
+                EventList.Add(new TrackedEvent { Name = name, Properties = copy });
         }
     }
 }
@@ -81,8 +52,6 @@ namespace Microsoft.AppCenter.Crashes
         public Exception Exception { get; set; }
 
         public IDictionary<string, string> Properties { get; set; }
-
-        public DateTime Time { get; set; }
     }
 
     public class Crashes
@@ -100,13 +69,7 @@ namespace Microsoft.AppCenter.Crashes
         {
             var copy = properties == null ? null : new Dictionary<string, string>(properties);
             lock (Lock)
-                ErrorList.Add(new TrackedError { Exception = exception, Properties = copy, Time = DateTime.UtcNow });
-        }
-
-        public static void Reset()
-        {
-            lock (Lock)
-                ErrorList.Clear();
+                ErrorList.Add(new TrackedError { Exception = exception, Properties = copy });
         }
     }
 }

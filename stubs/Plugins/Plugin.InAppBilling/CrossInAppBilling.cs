@@ -10,12 +10,13 @@ using Plugin.InAppBilling.Abstractions;
 
 namespace Plugin.InAppBilling
 {
-    public class InAppBillingImplementation : IInAppBilling
+    public class InAppBillingImplementation
     {
         public const string Price = "1.99 USD";
 
         private readonly object _lock = new object();
-        private readonly List<InAppBillingPurchase> _purchases = new List<InAppBillingPurchase>();
+        // Bought products in the order they were bought.
+        private readonly List<string> _bought = new List<string>();
 
         public Task<bool> ConnectAsync() => Task.FromResult(true);
 
@@ -26,38 +27,28 @@ namespace Plugin.InAppBilling
             var products = (productIds ?? new string[0])
                 .Where(id => !string.IsNullOrEmpty(id))
                 .Distinct()
-                .Select(id => new InAppBillingProduct { ProductId = id, Name = id, Description = string.Empty, LocalizedPrice = Price })
+                .Select(id => new InAppBillingProduct { ProductId = id, LocalizedPrice = Price })
                 .ToList();
             return Task.FromResult<IEnumerable<InAppBillingProduct>>(products);
         }
 
-        public Task<InAppBillingPurchase> PurchaseAsync(string productId, ItemType itemType, string payload, IInAppBillingVerifyPurchase verifyPurchase = null)
+        /// <summary>The store's answer to a purchase: the purchase if the product is bought, else null.</summary>
+        public Task<InAppBillingPurchase> PurchaseAsync(string productId, ItemType itemType, string payload, IInAppBillingVerifyPurchase verifyPurchase)
         {
             if (string.IsNullOrEmpty(productId))
                 throw new InAppBillingPurchaseException("No product identifier given.");
 
-            InAppBillingPurchase purchase;
+            bool bought;
             lock (_lock)
-                purchase = _purchases.FirstOrDefault(p => p.ProductId == productId);
-
-            if (purchase == null)
-                return Task.FromResult<InAppBillingPurchase>(null);
-
-            return Task.FromResult(new InAppBillingPurchase
-            {
-                Id = purchase.Id,
-                ProductId = purchase.ProductId,
-                State = purchase.State,
-                Payload = payload,
-                TransactionDateUtc = purchase.TransactionDateUtc
-            });
+                bought = _bought.Contains(productId);
+            return Task.FromResult(bought ? new InAppBillingPurchase { ProductId = productId } : null);
         }
 
-        public Task<IEnumerable<InAppBillingPurchase>> GetPurchasesAsync(ItemType itemType, IInAppBillingVerifyPurchase verifyPurchase = null)
+        public Task<IEnumerable<InAppBillingPurchase>> GetPurchasesAsync(ItemType itemType, IInAppBillingVerifyPurchase verifyPurchase)
         {
             List<InAppBillingPurchase> purchases;
             lock (_lock)
-                purchases = itemType == ItemType.InAppPurchase ? _purchases.ToList() : new List<InAppBillingPurchase>();
+                purchases = _bought.Select(id => new InAppBillingPurchase { ProductId = id }).ToList();
             return Task.FromResult<IEnumerable<InAppBillingPurchase>>(purchases);
         }
 
@@ -65,22 +56,15 @@ namespace Plugin.InAppBilling
         {
             lock (_lock)
             {
-                if (_purchases.Any(p => p.ProductId == productId))
-                    return;
-                _purchases.Add(new InAppBillingPurchase
-                {
-                    Id = Guid.NewGuid().ToString("N"),
-                    ProductId = productId,
-                    State = PurchaseState.Purchased,
-                    TransactionDateUtc = DateTime.UtcNow
-                });
+                if (!_bought.Contains(productId))
+                    _bought.Add(productId);
             }
         }
 
         internal void Clear()
         {
             lock (_lock)
-                _purchases.Clear();
+                _bought.Clear();
         }
     }
 
@@ -88,7 +72,7 @@ namespace Plugin.InAppBilling
     {
         private static readonly InAppBillingImplementation Implementation = new InAppBillingImplementation();
 
-        public static IInAppBilling Current => Implementation;
+        public static InAppBillingImplementation Current => Implementation;
 
         /// <summary>For tests only: the store treats this product as bought from now on.</summary>
         public static void AddTestPurchase(string productId)

@@ -11,7 +11,7 @@ namespace Plugin.SecureStorage
         private const string FileName = "securestorage.json";
         private readonly KeyValueFile _store = new KeyValueFile();
 
-        public string GetValue(string key, string defaultValue = null)
+        public string GetValue(string key, string defaultValue)
         {
             if (key == null)
                 throw new ArgumentNullException(nameof(key));
@@ -28,20 +28,6 @@ namespace Plugin.SecureStorage
             else
                 _store.Set(CrossSecureStorage.StorageFolder, FileName, key, value);
             return true;
-        }
-
-        public bool DeleteKey(string key)
-        {
-            if (key == null)
-                throw new ArgumentNullException(nameof(key));
-            return _store.Remove(CrossSecureStorage.StorageFolder, FileName, key);
-        }
-
-        public bool HasKey(string key)
-        {
-            if (key == null)
-                throw new ArgumentNullException(nameof(key));
-            return _store.Contains(CrossSecureStorage.StorageFolder, FileName, key);
         }
     }
 

@@ -5,32 +5,20 @@ namespace Plugin.Settings.Abstractions
 {
     public interface ISettings
     {
-        int GetValueOrDefault(string key, int defaultValue, string fileName = null);
+        int GetValueOrDefault(string key, int defaultValue);
 
-        long GetValueOrDefault(string key, long defaultValue, string fileName = null);
+        bool GetValueOrDefault(string key, bool defaultValue);
 
-        double GetValueOrDefault(string key, double defaultValue, string fileName = null);
+        string GetValueOrDefault(string key, string defaultValue);
 
-        bool GetValueOrDefault(string key, bool defaultValue, string fileName = null);
+        DateTime GetValueOrDefault(string key, DateTime defaultValue);
 
-        string GetValueOrDefault(string key, string defaultValue, string fileName = null);
+        bool AddOrUpdateValue(string key, int value);
 
-        DateTime GetValueOrDefault(string key, DateTime defaultValue, string fileName = null);
+        bool AddOrUpdateValue(string key, bool value);
 
-        bool AddOrUpdateValue(string key, int value, string fileName = null);
+        bool AddOrUpdateValue(string key, string value);
 
-        bool AddOrUpdateValue(string key, long value, string fileName = null);
-
-        bool AddOrUpdateValue(string key, double value, string fileName = null);
-
-        bool AddOrUpdateValue(string key, bool value, string fileName = null);
-
-        bool AddOrUpdateValue(string key, string value, string fileName = null);
-
-        bool AddOrUpdateValue(string key, DateTime value, string fileName = null);
-
-        void Remove(string key, string fileName = null);
-
-        bool Contains(string key, string fileName = null);
+        bool AddOrUpdateValue(string key, DateTime value);
     }
 }

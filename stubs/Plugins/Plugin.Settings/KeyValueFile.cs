@@ -18,12 +18,6 @@ namespace Plugin.Settings
                 return Load(folder, fileName).TryGetValue(key, out value);
         }
 
-        public bool Contains(string folder, string fileName, string key)
-        {
-            lock (Lock)
-                return Load(folder, fileName).ContainsKey(key);
-        }
-
         public void Set(string folder, string fileName, string key, string value)
         {
             lock (Lock)
@@ -34,15 +28,13 @@ namespace Plugin.Settings
             }
         }
 
-        public bool Remove(string folder, string fileName, string key)
+        public void Remove(string folder, string fileName, string key)
         {
             lock (Lock)
             {
                 var values = Load(folder, fileName);
-                if (!values.Remove(key))
-                    return false;
-                Save(folder, fileName, values);
-                return true;
+                if (values.Remove(key))
+                    Save(folder, fileName, values);
             }
         }
 

@@ -10,8 +10,6 @@ namespace Plugin.Share.Abstractions
         Task<bool> SetClipboardText(string text, string label = null);
 
         Task<bool> Share(ShareMessage message, ShareOptions options = null);
-
-        Task<bool> OpenBrowser(string url, BrowserOptions options = null);
     }
 
     public class ShareMessage
@@ -28,10 +26,6 @@ namespace Plugin.Share.Abstractions
         public string ChooserTitle { get; set; }
 
         public ShareRectangle PopoverAnchorRectangle { get; set; }
-    }
-
-    public class BrowserOptions
-    {
     }
 
     /// <summary>A rectangle in window coordinates (where a share sheet is anchored); equal by value.</summary>
