@@ -197,11 +197,10 @@ namespace Tests
 
         private static int Requests(string request) => TestApp.Server.Requests.Count(r => r == request);
 
-        // Referrals are recorded only by this call.
         private static void Refer(string id, int times)
         {
             for (var i = 0; i < times; i++)
-                Http.PostAsync(TestApp.Server.BaseUrl + "affiliates/" + id, new StringContent(string.Empty)).Result.EnsureSuccessStatusCode();
+                TestApp.Server.AddTestReferral(id);
         }
 
         // Another device's upload: the lines Key::Base64 under a new code.

@@ -1,7 +1,8 @@
 // Replaces the app's servers (map mirrors, backend, cloud key-value store): one loopback HTTP
 // server that does their work on this machine. Map files (HEAD/GET of <prefix>/<name>.mbtiles),
-// identifier check, referral count, progress sync by code, payment/error reports and a cloud
-// key-value store; everything is kept in memory except the map files.
+// identifier check, referral count (raised only by a test's own call), progress sync by code,
+// payment/error reports and a cloud key-value store; everything is kept in memory except the map
+// files.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -49,6 +50,15 @@ namespace Server
                 lock (_lock)
                     return _requests.ToArray();
             }
+        }
+
+        /// <summary>
+        /// For tests only: records one referral of the given identifier. No HTTP route records
+        /// referrals, so only a test's own call can raise the count.
+        /// </summary>
+        public void AddTestReferral(string id)
+        {
+            _referrals.AddOrUpdate(id, 1, (key, old) => old + 1);
         }
 
         public string Start(int port = 0)
@@ -222,9 +232,6 @@ namespace Server
 
                 case "affiliates" when id != null && method == "GET":
                     SendText(response, _referrals.TryGetValue(id, out var count) ? count.ToString() : "0");
-                    return;
-                case "affiliates" when id != null && method == "POST":
-                    SendText(response, _referrals.AddOrUpdate(id, 1, (key, old) => old + 1).ToString());
                     return;
 
                 case "sync" when segments.Length == 1 && method == "POST":
