@@ -167,6 +167,11 @@ namespace Tests
                     map.NativeMap.Layers.Skip(1).Select(l => l.Name));
                 var done = (Layer) map.NativeMap.Layers.First(l => l.Name == "POWER-MOON::DONE");
                 Assert.Equal("PM011WOODED", ((MapEntry) done.DataSource.GetFeatures().Single()["Entry"]).Identifier);
+                // Markers lie inside the map and apart: at the deepest zoom no two are within two tap tolerances.
+                var points = map.NativeMap.Layers.OfType<Layer>().SelectMany(l => l.DataSource.GetFeatures()).Select(f => (Point) f.Geometry).ToList();
+                var halfWidth = map.NativeMap.Resolutions[0] * 256 / 2;
+                Assert.All(points, p => Assert.True(Math.Abs(p.X) < halfWidth && Math.Abs(p.Y) < halfWidth
+                    && points.Where(o => o != p).Min(o => o.Distance(p)) / -map.MaximumZoomLevel > 2 * Mapsui.Map.TapTolerancePixels));
                 Assert.Equal("wooded-kingdom", settings.LastKingdomIdentifier);
             }
         }
@@ -198,10 +203,10 @@ namespace Tests
                 var vm = app.ViewModel<KingdomMapViewModel>();
                 var popup = (Frame) app.Detail.FindByName("PopupFrame");
 
-                map.NativeMap.Tap(new Point(24, 12));
+                map.NativeMap.Tap(At(app, "PM011WOODED"));
                 app.Phone.RunUntilIdle();
                 Assert.False(popup.IsVisible);
-                map.NativeMap.Tap(new Point(24, 12));
+                map.NativeMap.Tap(At(app, "PM011WOODED"));
                 app.Phone.RunUntilIdle();
 
                 Assert.True(popup.IsVisible);
@@ -231,17 +236,19 @@ namespace Tests
                 var map = DownloadAndOpenMap(app, "wooded-kingdom");
                 var vm = app.ViewModel<KingdomMapViewModel>();
 
-                map.NativeMap.Tap(new Point(24, 12));
-                map.NativeMap.Tap(new Point(22, 18.5));
+                map.NativeMap.Tap(At(app, "PM011WOODED"));
+                map.NativeMap.Tap(At(app, "PM014WOODED"));
                 Assert.False(vm.ShowEntryPopup);
-                map.NativeMap.Tap(new Point(22, 18.5), 2);
+                map.NativeMap.Tap(At(app, "PM014WOODED"), 2);
                 Assert.True(vm.ShowEntryPopup);
                 Assert.Equal("PM014WOODED", vm.SelectedEntry.Identifier);
                 Assert.True(vm.SelectedEntry.RequirePostGame);
                 vm.HideMapEntryCommand.Execute();
                 Assert.False(vm.ShowEntryPopup);
+                map.NativeMap.Tap(new Point(0, 0), 2);
+                Assert.False(vm.ShowEntryPopup);
 
-                map.NativeMap.Tap(new Point(30, 21), 2);
+                map.NativeMap.Tap(At(app, "PM016WOODED"), 2);
                 Assert.Equal("PM016WOODED", vm.SelectedEntry.Identifier);
                 Assert.True(vm.SelectedEntry.RequireMoonRock);
                 vm.SelectedEntry.IsDone = false;
@@ -318,7 +325,7 @@ namespace Tests
             using (var app = TestApp.Start())
             {
                 var map = DownloadAndOpenMap(app, "wooded-kingdom");
-                map.NativeMap.Tap(new Point(35, 27), 2);
+                map.NativeMap.Tap(At(app, "PC3X001WOODED"), 2);
                 var vm = app.ViewModel<KingdomMapViewModel>();
                 Assert.Equal("PC3X001WOODED", vm.SelectedEntry.Identifier);
                 var scrolled = new List<object>();
@@ -354,8 +361,8 @@ namespace Tests
                 Assert.True(app.WaitUntil(() => vm.ShowEntryPopup));
                 Assert.Equal("PM013WOODED", vm.SelectedEntry.Identifier);
                 var map = (MapsuiMap) app.Detail.FindByName("MapsuiMap");
-                Assert.Equal(27.5, map.NativeMap.Viewport.Center.X);
-                Assert.Equal(15.0, map.NativeMap.Viewport.Center.Y);
+                Assert.Equal(entry.Longitude, map.NativeMap.Viewport.Center.X);
+                Assert.Equal(entry.Latitude, map.NativeMap.Viewport.Center.Y);
             }
         }
 
@@ -366,7 +373,7 @@ namespace Tests
             using (var app = TestApp.Start())
             {
                 var map = DownloadAndOpenMap(app, "wooded-kingdom");
-                map.NativeMap.Tap(new Point(20, 30), 2);
+                map.NativeMap.Tap(At(app, "CP008WOODED"), 2);
                 var vm = app.ViewModel<KingdomMapViewModel>();
                 Assert.Equal("CP008WOODED", vm.SelectedEntry.Identifier);
                 vm.OpenChecklistCommand.Execute();
@@ -494,6 +501,13 @@ namespace Tests
             Assert.True(app.WaitUntil(() => app.Detail is KingdomMapPage));
             app.Phone.RunUntilIdle();
             return (MapsuiMap) app.Detail.FindByName("MapsuiMap");
+        }
+
+        /// <summary>Where the kingdom's entry lies on the open map.</summary>
+        private static Point At(TestApp app, string identifier)
+        {
+            var entry = app.ViewModel<KingdomMapViewModel>().MapEntries.Single(e => e.Identifier == identifier);
+            return new Point(entry.Longitude, entry.Latitude);
         }
 
         private static string[] CompleteMaps(TestApp app) => JsonConvert.DeserializeObject<string[]>(app.Resolve<IAppSettings>().CompleteMaps);
