@@ -38,13 +38,13 @@ namespace Tests
                 Assert.Equal(new[] { "PC3X001WOODED", "PC2X013WOODED" }, coins.Data[0].Select(e => e.Identifier));
                 Assert.Equal(new[] { "Moons", "Coins" }, ((TabbedPage) app.Detail).Children.Select(tab => tab.Title));
 
-                Search(moons, "rooftop");
+                TestApp.Search(moons, "rooftop");
                 Assert.Equal("PM006METRO", moons.Data.Single().Single().Identifier);
 
                 moons.Data.Single().Single().IsDone = true;
-                Search(moons, " !DONE ");
+                TestApp.Search(moons, " !DONE ");
                 Assert.Equal("PM006METRO", moons.Data.Single().Single().Identifier);
-                Search(moons, "!undone");
+                TestApp.Search(moons, "!undone");
                 Assert.Equal(9, moons.Data.Sum(g => g.Count));
 
                 moons.Filter = "";
@@ -122,7 +122,7 @@ namespace Tests
                 shop.Data.First(g => g.ShopLocation == "All Kingdoms").Single().IsDone = true;
                 Assert.Equal(new[] { "SAILORHAT", "WOODED_KINGDOM_STICKER" }, StoredKeys(app.Resolve<IAppSettings>().CrazyCapShopProgress));
 
-                Search(shop, "sticker");
+                TestApp.Search(shop, "sticker");
                 Assert.Equal(new[] { "Wooded Kingdom", "Metro Kingdom" }, shop.Data.Select(g => g.ShopLocation));
                 Assert.True(shop.Data[0].IsDone);
                 Assert.False(shop.Data[1].IsDone);
@@ -141,7 +141,7 @@ namespace Tests
                 Assert.Equal(new[] { 1, 2, 3 }, captures.Data.Select(c => c.Number));
                 Assert.Contains("Binoculars", app.Phone.DescribeScreen());
 
-                Search(captures, "boulder");
+                TestApp.Search(captures, "boulder");
                 captures.Data.Single().IsDone = true;
                 Assert.Equal(new[] { "BOULDER" }, StoredKeys(app.Resolve<IAppSettings>().CappyCaptureProgress));
                 Assert.Equal("{}", app.Resolve<IAppSettings>().Progress);
@@ -159,7 +159,7 @@ namespace Tests
                 Assert.Equal(2, amiibos.Data.Length);
                 Assert.Contains("Peach (Wedding) | Wedding Series | Released: 10/27/2017", app.Phone.DescribeScreen());
 
-                Search(amiibos, "bowser");
+                TestApp.Search(amiibos, "bowser");
                 amiibos.Data.Single().IsDone = true;
                 Assert.Equal(new[] { "BOWSERWEDDING" }, StoredKeys(app.Resolve<IAppSettings>().AmiiboProgress));
             }
@@ -174,7 +174,7 @@ namespace Tests
                 var music = app.ViewModel<MusicViewModel>();
                 Assert.Equal(3, music.Data.Length);
 
-                Search(music, "metro");
+                TestApp.Search(music, "metro");
                 music.Data.Single().IsDone = true;
                 Assert.Equal(new[] { "MUSICTRACK003" }, StoredKeys(app.Resolve<IAppSettings>().MusicProgress));
             }
@@ -386,12 +386,6 @@ namespace Tests
         private static MapEntry Entry(MapEntryGroupingViewModel list, string identifier)
         {
             return list.Data.SelectMany(group => group).Single(entry => entry.Identifier == identifier);
-        }
-
-        private static void Search(dynamic list, string text)
-        {
-            list.Filter = text;
-            list.SearchCommand.Execute(null);
         }
 
         private static string[] StoredKeys(string progress)

@@ -27,11 +27,9 @@ namespace Tests
                 Assert.Equal(new[] { "Sailor Suit", "Snow Suit" }, suits.Data.Select(c => c.Name));
                 Assert.Contains("Snow Suit", app.Phone.DescribeScreen());
 
-                suits.Filter = "snow";
-                suits.SearchCommand.Execute();
+                TestApp.Search(suits, "snow");
                 Assert.Equal(new[] { "Snow Suit" }, suits.Data.Select(c => c.Name));
-                hats.Filter = "sailor";
-                hats.SearchCommand.Execute();
+                TestApp.Search(hats, "sailor");
                 Assert.Equal(new[] { "Sailor Hat" }, hats.Data.Select(c => c.Name));
             }
         }
@@ -48,8 +46,7 @@ namespace Tests
                 Assert.Equal(new[] { "Topper", "Madame Broode" }, guides.Data.Select(g => g.Name));
                 Assert.Contains("Take over her helper and hit her with it three times", app.Phone.DescribeScreen());
 
-                guides.Filter = "helper";
-                guides.SearchCommand.Execute();
+                TestApp.Search(guides, "helper");
                 Assert.Equal(new[] { "Madame Broode" }, guides.Data.Select(g => g.Name));
             }
         }
@@ -65,8 +62,7 @@ namespace Tests
                 Assert.Equal(new[] { "Bullet Bill", "Brigadier" }, enemies.Data.Select(e => e.Name));
                 Assert.Contains("Returning Enemy", app.Phone.DescribeScreen());
 
-                enemies.Filter = "BOSS";
-                enemies.SearchCommand.Execute();
+                TestApp.Search(enemies, "BOSS");
                 Assert.Equal(new[] { "Brigadier" }, enemies.Data.Select(e => e.Name));
             }
         }
@@ -86,8 +82,7 @@ namespace Tests
                 Assert.Equal(new[] { "Cactus", "Painting" }, eggs.Data.Select(e => e.Name));
                 Assert.Contains("A painting leads somewhere unexpected", app.Phone.DescribeScreen());
 
-                eggs.Filter = "unexpected";
-                eggs.SearchCommand.Execute();
+                TestApp.Search(eggs, "unexpected");
                 Assert.Equal(new[] { "Painting" }, eggs.Data.Select(e => e.Name));
             }
         }
@@ -114,11 +109,9 @@ namespace Tests
 
                 // The guide models have no done state: "!done" is searched as text and "name" matches
                 // every item through the property names.
-                enemies.Filter = "!done";
-                enemies.SearchCommand.Execute();
+                TestApp.Search(enemies, "!done");
                 Assert.Empty(enemies.Data);
-                enemies.Filter = "name";
-                enemies.SearchCommand.Execute();
+                TestApp.Search(enemies, "name");
                 Assert.Equal(2, enemies.Data.Length);
                 Assert.Equal(tracked + 3, Analytics.Events.Count(e => e.Name == "Search request"));
             }

@@ -127,6 +127,13 @@ namespace Tests
             Phone.RunUntilIdle();
         }
 
+        /// <summary>Types the text into the list page's search box and taps search.</summary>
+        public static void Search(dynamic list, string text)
+        {
+            list.Filter = text;
+            list.SearchCommand.Execute(null);
+        }
+
         /// <summary>The element and everything under it, in layout order, including table sections' cells and view cells' views.</summary>
         public static IEnumerable<Element> Elements(Element element)
         {

@@ -61,6 +61,8 @@ namespace Platform.Services
                 {
                     response.EnsureSuccessStatusCode();
                     var total = response.Content.Headers.ContentLength ?? -1;
+                    // About one report per percent (or per megabyte when the size is unknown).
+                    var step = total > 0 ? Math.Max(1, total / 100) : 1024 * 1024;
                     using (var input = await response.Content.ReadAsStreamAsync().ConfigureAwait(false))
                     using (var output = File.Create(temporary))
                     {
@@ -73,8 +75,6 @@ namespace Platform.Services
                             await output.WriteAsync(buffer, 0, read).ConfigureAwait(false);
                             received += read;
 
-                            // About one report per percent (or per megabyte when the size is unknown).
-                            var step = total > 0 ? Math.Max(1, total / 100) : 1024 * 1024;
                             if (received - reported >= step)
                             {
                                 reported = received;
