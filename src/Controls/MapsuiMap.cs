@@ -221,13 +221,13 @@ namespace OdysseyCompanion.Core.Controls
         /// Half the coarsest resolution, negated; a coarsest of 1000 gives -500. This yields 0 when
         /// there is no map or no resolutions.
         /// </summary>
-        public double MinimumZoomLevel => NativeMap?.Resolutions?.Max() / 2 * -1 ?? 0D;
+        public double MinimumZoomLevel => NativeMap?.Resolutions?.Count > 0 ? NativeMap.Resolutions.Max() / 2 * -1 : 0D;
 
         /// <summary>
         /// The finest resolution divided by 2.5, negated; a finest of 0.5 gives -0.2. This yields 1
         /// when there is no map or no resolutions.
         /// </summary>
-        public double MaximumZoomLevel => NativeMap?.Resolutions?.Min() / 2.5 * -1 ?? 1D;
+        public double MaximumZoomLevel => NativeMap?.Resolutions?.Count > 0 ? NativeMap.Resolutions.Min() / 2.5 * -1 : 1D;
 
         public event ZoomChangedEventHandler ZoomChanged;
 
@@ -296,7 +296,7 @@ namespace OdysseyCompanion.Core.Controls
             layers.AddRange(GenerateIconLayers(markerArray, "power-moon"));
             layers.AddRange(GenerateIconLayers(markerArray, "power-moon-x3"));
 
-            while (NativeMap.Layers.Count > 1) NativeMap.Layers.Remove(NativeMap.Layers[1]);
+            while (NativeMap.Layers.Count > 1) { NativeMap.InfoLayers.Remove(NativeMap.Layers[1]); NativeMap.Layers.Remove(NativeMap.Layers[1]); }
             // The loop above kept only layer 0, the tiles. Each icon layer also goes into
             // InfoLayers so that taps on its features raise Info.
             foreach (var mapLayer in layers)
