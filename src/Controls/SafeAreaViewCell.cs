@@ -1,3 +1,4 @@
+using System;
 using MvvmCross.Platform;
 using OdysseyCompanion.Core.Services;
 using Xamarin.Forms;
@@ -66,10 +67,20 @@ namespace OdysseyCompanion.Core.Controls
         {
             _deviceInfoService = Mvx.Resolve<IDeviceInfoService>();
 
-            // Padding is recomputed when device margins change, when the cell appears, and when
-            // either bindable property changes.
-            _deviceInfoService.DeviceMarginsChanged += (c, d) => { UpdateCellPaddings(); };
-            Appearing += (c, d) => { UpdateCellPaddings(); };
+            // Padding is recomputed when device margins change while the cell is shown, when the
+            // cell appears, and when either bindable property changes.
+            Appearing += (c, d) =>
+            {
+                _deviceInfoService.DeviceMarginsChanged -= OnDeviceMarginsChanged;
+                _deviceInfoService.DeviceMarginsChanged += OnDeviceMarginsChanged;
+                UpdateCellPaddings();
+            };
+            Disappearing += (c, d) => { _deviceInfoService.DeviceMarginsChanged -= OnDeviceMarginsChanged; };
+        }
+
+        private void OnDeviceMarginsChanged(object sender, EventArgs e)
+        {
+            UpdateCellPaddings();
         }
 
         private static void UpdateCellPaddings(BindableObject bindable, object oldvalue, object newvalue)
