@@ -4,7 +4,7 @@ using OdysseyCompanion.Core.Resources;
 
 namespace OdysseyCompanion.Core.Model.Data
 {
-    public abstract class RessourceBaseModel : BaseModel
+    public abstract partial class RessourceBaseModel : BaseModel
     {
         /// <summary>
         /// Looks up in the current UI culture; if the lookup throws, the raw key is returned so
