@@ -33,7 +33,7 @@ namespace OdysseyCompanion.Core.Model
         public override object ReadJson(JsonReader reader, Type objectType, object existingValue, JsonSerializer serializer)
         {
             // Expects the token to be a base64 string and returns the decoded bytes.
-            return Convert.FromBase64String(reader.Value?.ToString());
+            return reader.TokenType == JsonToken.Null ? null : Convert.FromBase64String(reader.Value?.ToString());
         }
 
         /// <summary>
