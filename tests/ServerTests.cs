@@ -138,6 +138,16 @@ namespace Tests
                 Assert.Equal("{\"PEACHWEDDING\":true}", settings.AmiiboProgress);
                 Assert.Equal("{\"MUSICTRACK002\":true}", settings.MusicProgress);
                 Assert.Contains(UserDialogs.Shown, d => d.Message == AppResources.CrossPlatformSyncViewModel_AlertMessage_ProgressRestored);
+
+                // An empty value from another device is restored as empty progress; the lines after it still apply.
+                code = Upload(new Dictionary<string, string> { { CloudSyncKeys.MusicProgress, "" }, { CloudSyncKeys.AmiiboProgress, "{\"BOWSERWEDDING\":true}" } });
+                app.Tap(AppResources.ViewCell_CrossPlatformSync);
+                Type(app.TopModal, code);
+                app.Tap(AppResources.CrossPlatformSyncPage_Button_Download);
+
+                Assert.True(app.WaitUntil(() => app.TopModal == null));
+                Assert.Equal("{}", settings.MusicProgress);
+                Assert.Equal("{\"BOWSERWEDDING\":true}", settings.AmiiboProgress);
             }
         }
 

@@ -87,7 +87,7 @@ namespace OdysseyCompanion.Core.ViewModels
 				foreach (var splitData in result.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
 				{
 					// A limit of 2 keeps any later "::" inside the value part.
-					var splitted = splitData.Split(new[] { "::" }, 2, StringSplitOptions.RemoveEmptyEntries);
+					var splitted = splitData.Split(new[] { "::" }, 2, StringSplitOptions.None);
 					var encodedBytes = System.Convert.FromBase64String(splitted[1]);
 					var encodedValue = encoding.GetString(encodedBytes, 0, encodedBytes.Length);
 
