@@ -254,7 +254,16 @@ namespace OdysseyCompanion.Core.ViewModels
                     if (MapEntries.Any(MapEntriesShakeGestureFilter()))
                     {
                         var entries = MapEntries.Where(MapEntriesShakeGestureFilter()).ToArray();
-                        KingdomMapViewModel.ShowOnMap(entries[new Random().Next(entries.Length)], true);
+                        var entry = entries[new Random().Next(entries.Length)];
+                        MapFocusEntry = entry;
+                        SelectedEntry = entry;
+                        ShowEntryPopup = true;
+                        ShowMapSettingsPopup = false;
+                        Task.Run(async () =>
+                        {
+                            await Task.Delay(1200);
+                            MapFocusEntry = null;
+                        });
                     }
                     else
                     {
