@@ -9,6 +9,7 @@ using Newtonsoft.Json;
 using OdysseyCompanion.Core.Controls;
 using OdysseyCompanion.Core.Model.Data;
 using OdysseyCompanion.Core.Pages;
+using OdysseyCompanion.Core.Resources;
 using OdysseyCompanion.Core.Services;
 using OdysseyCompanion.Core.ViewModels;
 using Xamarin.Forms;
@@ -117,6 +118,28 @@ namespace Tests
                 Assert.True(app.WaitUntil(() => !dialog.IsShowing && selection.AllowMapDownload));
 
                 Assert.Empty(CompleteMaps(app));
+                Assert.True(selection.SomeMapIsMissing);
+            }
+        }
+
+        // Job 4, error path: a map that fails to save ends the run with the error instead of being started again.
+        [Fact]
+        public void DownloadAllEndsOnAFailedMapAndShowsTheError()
+        {
+            using (var app = TestApp.Start())
+            {
+                app.Resolve<IAppSettings>().CompleteMaps = JsonConvert.SerializeObject(AllKingdoms.Except(new[] { "metro-kingdom" }).ToArray());
+                Directory.CreateDirectory(Path.Combine(app.AppData, "metro-kingdom.mbtiles.download"));
+                var selection = app.ViewModel<KingdomSelectionViewModel>();
+                int MetroGets() => TestApp.Server.Requests.Count(r => r.Contains("GET") && r.Contains("/metro-kingdom.mbtiles"));
+                var gets = MetroGets();
+                app.Answer("Start download");
+
+                selection.DownloadAllMapDataCommand.Execute();
+                var dialog = UserDialogs.Progresses.Single();
+
+                Assert.True(app.WaitUntil(() => !dialog.IsShowing && selection.AllowMapDownload && UserDialogs.Shown.Any(d => d.Title == AppResources.AlertDialog_Title_Error)));
+                Assert.Equal(gets + 1, MetroGets());
                 Assert.True(selection.SomeMapIsMissing);
             }
         }

@@ -419,7 +419,18 @@ namespace OdysseyCompanion.Core.ViewModels
             // VERY IMPORTANT: Download finished could be fired bei OnPause on a slow device - then we should not start the next download.
             if (!_downloadService.IsRunning)
             {
+                // A failed map ends the run instead of being started again.
+                if (!success)
+                {
+                    _cancelDownload = true;
+                }
+
                 await StartDownloadNextMissingMap();
+
+                if (!success)
+                {
+                    await _userDialogs.AlertAsync(errorMessage, AppResources.AlertDialog_Title_Error, AppResources.AlertDialog_Action_OK);
+                }
             }
         }
     }
