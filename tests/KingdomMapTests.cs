@@ -28,7 +28,7 @@ namespace Tests
             "ruined-kingdom", "sand-kingdom", "seaside-kingdom", "snow-kingdom", "wooded-kingdom"
         };
 
-        // Job 5: a missing map opens the download page; Download fetches it from the mirror with progress text, then the map opens.
+        // A missing map opens the download page; Download fetches it from the mirror with progress text, then the map opens.
         [Fact]
         public void DownloadOneMapShowsProgressAndOpensTheMap()
         {
@@ -57,7 +57,7 @@ namespace Tests
             }
         }
 
-        // Job 5, error path: no mirror answers, so the error alert shows and nothing is written.
+        // Error path: no mirror answers, so the error alert shows and nothing is written.
         [Fact]
         public void DownloadWithNoMirrorAnsweringShowsTheErrorAlert()
         {
@@ -74,7 +74,7 @@ namespace Tests
             }
         }
 
-        // Job 4: after the confirmation the missing maps download one after another; the dialog counts maps.
+        // After the confirmation the missing maps download one after another; the dialog counts maps.
         [Fact]
         public void DownloadAllFetchesEachMissingMapIntoItsOwnFile()
         {
@@ -104,7 +104,7 @@ namespace Tests
             }
         }
 
-        // Job 4, error path: with no mirror answering the chain cannot start a download, so the dialog closes and nothing is recorded.
+        // Error path: with no mirror answering the chain cannot start a download, so the dialog closes and nothing is recorded.
         [Fact]
         public void DownloadAllWithNoMirrorAnsweringResets()
         {
@@ -122,7 +122,7 @@ namespace Tests
             }
         }
 
-        // Job 4, error path: a map that fails to save ends the run with the error instead of being started again.
+        // Error path: a map that fails to save ends the run with the error instead of being started again.
         [Fact]
         public void DownloadAllEndsOnAFailedMapAndShowsTheError()
         {
@@ -144,7 +144,7 @@ namespace Tests
             }
         }
 
-        // Job 4, rules: Cancel is honoured between maps (the running map still finishes); declining the confirmation starts nothing.
+        // Rules: Cancel is honoured between maps (the running map still finishes); declining the confirmation starts nothing.
         [Fact]
         public void DownloadAllStopsBetweenMapsOnCancelAndNeedsConfirmation()
         {
@@ -174,7 +174,7 @@ namespace Tests
             }
         }
 
-        // Job 6: the tile layer from the kingdom's file comes first, then one icon layer per marker type; done markers use the _done icon.
+        // The tile layer from the kingdom's file comes first, then one icon layer per marker type; done markers use the _done icon.
         [Fact]
         public void MapShowsTileLayerAndIconLayersPerType()
         {
@@ -199,7 +199,7 @@ namespace Tests
             }
         }
 
-        // Job 6, error path: a map in CompleteMaps whose file is gone sends the user to the download page and drops the entry.
+        // Error path: a map in CompleteMaps whose file is gone sends the user to the download page and drops the entry.
         [Fact]
         public void DeletedMapFileSendsTheUserToTheDownloadPage()
         {
@@ -216,7 +216,7 @@ namespace Tests
             }
         }
 
-        // Job 7: a second tap on a marker opens its popup; the done switch stores Progress and the marker changes layer.
+        // A second tap on a marker opens its popup; the done switch stores Progress and the marker changes layer.
         [Fact]
         public void SecondTapOpensPopupAndDoneSwitchStoresProgress()
         {
@@ -247,7 +247,7 @@ namespace Tests
             }
         }
 
-        // Job 7, rules: a double tap opens at once; a tap on another marker only records it; a tap on
+        // Rules: a double tap opens at once; a tap on another marker only records it; a tap on
         // empty map does nothing; the -pg/-mr notes show; closing hides the popup; unticking removes the key.
         [Fact]
         public void MarkerTapRulesNotesAndUndone()
@@ -280,7 +280,7 @@ namespace Tests
             }
         }
 
-        // Job 8: the popup's group switch hides a marker group; closing saves MapSettings and the layers rebuild.
+        // The popup's group switch hides a marker group; closing saves MapSettings and the layers rebuild.
         [Fact]
         public void MapSettingsHideGroupsAndAreSavedOnClose()
         {
@@ -309,7 +309,7 @@ namespace Tests
             }
         }
 
-        // Job 8, rules: show_done shows done markers; saved values apply at the next opening and only
+        // Rules: show_done shows done markers; saved values apply at the next opening and only
         // for types of this map; nothing is saved until the popup closes.
         [Fact]
         public void MapSettingsShowDoneAndSavedValuesAtNextOpening()
@@ -341,7 +341,7 @@ namespace Tests
             }
         }
 
-        // Job 9: the open-checklist button of a moon marker opens the checklist on the moons tab and scrolls to the entry.
+        // The open-checklist button of a moon marker opens the checklist on the moons tab and scrolls to the entry.
         [Fact]
         public void MarkerOpensItsChecklistEntry()
         {
@@ -364,7 +364,7 @@ namespace Tests
             }
         }
 
-        // Job 14: the checklist's map button opens the entry's map and shows its popup.
+        // The checklist's map button opens the entry's map and shows its popup.
         [Fact]
         public void ChecklistEntryShowsOnItsMap()
         {
@@ -389,7 +389,7 @@ namespace Tests
             }
         }
 
-        // Jobs 9 and 14, error paths: a checkpoint has no checklist; a kingdom not downloaded asks for the download first.
+        // Error paths: a checkpoint has no checklist; a kingdom not downloaded asks for the download first.
         [Fact]
         public void ChecklistLinksRefuseUnsupportedTypesAndMissingMaps()
         {
@@ -416,7 +416,7 @@ namespace Tests
             }
         }
 
-        // Job 10: a shake focuses a random open marker and opens its popup.
+        // A shake focuses a random open marker and opens its popup.
         [Fact]
         public void ShakeFocusesAnOpenMarker()
         {
@@ -436,7 +436,7 @@ namespace Tests
             }
         }
 
-        // Job 10, rules: with only moons and coins on shake, a remaining checkpoint does not count and
+        // Rules: with only moons and coins on shake, a remaining checkpoint does not count and
         // the everything-collected alert shows; without the setting the checkpoint is picked.
         [Fact]
         public void ShakeHonoursTheMoonsAndCoinsSetting()
@@ -489,7 +489,7 @@ namespace Tests
             }
         }
 
-        // Job 29: the sheet lists the downloaded kingdoms; a confirmed delete removes the file and the CompleteMaps entry.
+        // The sheet lists the downloaded kingdoms; a confirmed delete removes the file and the CompleteMaps entry.
         [Fact]
         public void DeleteMapDataRemovesFileAndEntry()
         {

@@ -22,7 +22,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Settings, information, legal pages and sharing (issue 7).</summary>
+    /// <summary>Settings, information, legal pages and sharing.</summary>
     public class SettingsTests
     {
         [Fact]
