@@ -254,16 +254,7 @@ namespace OdysseyCompanion.Core.ViewModels
                     if (MapEntries.Any(MapEntriesShakeGestureFilter()))
                     {
                         var entries = MapEntries.Where(MapEntriesShakeGestureFilter()).ToArray();
-                        var entry = entries[new Random().Next(entries.Length)];
-                        MapFocusEntry = entry;
-                        SelectedEntry = entry;
-                        ShowEntryPopup = true;
-                        ShowMapSettingsPopup = false;
-                        Task.Run(async () =>
-                        {
-                            await Task.Delay(1200);
-                            MapFocusEntry = null;
-                        });
+                        ShowEntryOnMap(entries[new Random().Next(entries.Length)], true);
                     }
                     else
                     {
@@ -309,11 +300,15 @@ namespace OdysseyCompanion.Core.ViewModels
         [Obsolete("Rework it with IMvxMessenger")]
         internal static void ShowOnMap(MapEntry entry, bool showPopup = true)
         {
-            if (_latestInstance == null) return;
-            _latestInstance.MapFocusEntry = entry;
-            _latestInstance.SelectedEntry = entry;
-            _latestInstance.ShowEntryPopup = showPopup;
-            _latestInstance.ShowMapSettingsPopup = false;
+            _latestInstance?.ShowEntryOnMap(entry, showPopup);
+        }
+
+        private void ShowEntryOnMap(MapEntry entry, bool showPopup)
+        {
+            MapFocusEntry = entry;
+            SelectedEntry = entry;
+            ShowEntryPopup = showPopup;
+            ShowMapSettingsPopup = false;
             // The setter ignores equal values, so clearing the focus after 1200 ms lets a later
             // call with the same entry raise MapFocusEntry again.
             Task.Run(async () =>
@@ -321,7 +316,7 @@ namespace OdysseyCompanion.Core.ViewModels
                 await Task.Delay(1200);
                 // This runs on a pool thread, so the change notification is raised off the UI
                 // thread.
-                _latestInstance.MapFocusEntry = null;
+                MapFocusEntry = null;
             });
         }
 
